@@ -1,0 +1,2491 @@
+using System;
+using System.Net;
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+using System.Web.Services.Protocols;
+using System.Windows.Forms;
+
+using AddIn.SoapDLL;
+
+namespace A
+{
+    [Guid("987ED441-898E-40E5-AA34-D54EC11264AC")]
+    class D
+    {
+        #region Internal fields (member vars)
+
+        B B_Config;
+
+        public Dictionary<String, Int32> Fz;
+
+        public String Fy = kx.la.ac();
+
+        public String fA;
+        public String fa;
+        public String fB;
+
+        #endregion Internal fields (member vars)
+
+        #region Constructors
+
+        public D(B B_Obj) { B_Config = B_Obj; Fz = new Dictionary<string, int>(); }
+
+        #endregion Constructors
+
+        private String GetLogFileName(Object B_Log_Log)
+        {
+            String B_Log = B_Log_Log.GetType() + kx.la.aD() + DateTime.Now.Ticks + kx.la.ad();
+            B_Log = B_Log.Replace(':', '_');
+            B_Log = B_Log.Replace(' ', '_');
+            B_Log = B_Config.I + B_Log;
+
+            return B_Log;
+        }
+
+        private void WriteErrorLog(Exception B_Err__)
+        {
+            if (B_Err__ == null) return;
+
+            TextWriter B_o = null;
+            try
+            {
+                Fy = GetLogFileName(B_Err__);
+                B_o = new StreamWriter(Fy);
+                B_o.WriteLine(B_Err__.ToString());
+                B_o.WriteLine(kx.la.aE());
+                B_o.WriteLine(B_Err__.Message);
+                B_o.WriteLine(kx.la.aE());
+                B_o.WriteLine(B_Err__.StackTrace);
+                B_o.WriteLine(kx.la.aE());
+                B_o.WriteLine(kx.la.aE());
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(kx.la.ae() + ex.Message);
+            }
+            finally
+            {
+                if (B_o != null)
+                    B_o.Close();
+            }
+        }
+
+        private void WriteObjectLog(Object B_Err_)
+        {
+            if (B_Err_ == null) return;
+            Fy = GetLogFileName(B_Err_);
+
+            TextWriter B_o = null;
+            try
+            {
+                B_o = new StreamWriter(Fy);
+
+                XmlSerializer s = new XmlSerializer(B_Err_.GetType());
+                s.Serialize(B_o, B_Err_);
+            }
+            catch (Exception ex)
+            {
+                WriteErrorLog(ex);
+            }
+            finally
+            {
+                if (B_o != null)
+                    B_o.Close();
+            }
+        }
+
+        public static XmlElement B(Object o)
+        {
+            XmlDocument B_doc = new XmlDocument();
+            using (XmlWriter B_writer = B_doc.CreateNavigator().AppendChild())
+            {
+                XmlSerializerNamespaces B_ns = new XmlSerializerNamespaces();
+                B_ns.Add(kx.la.ac(), kx.la.aF());
+                B_ns.Add(kx.la.af(), kx.la.aG());
+                B_ns.Add(kx.la.ag(), kx.la.aH());
+                B_ns.Add(kx.la.ah(), kx.la.aI());
+                B_ns.Add(kx.la.ai(), kx.la.aJ());
+                B_ns.Add(kx.la.aj(), kx.la.aK());
+                B_ns.Add(kx.la.ak(), kx.la.aL());
+                B_ns.Add(kx.la.al(), kx.la.aM());
+                B_ns.Add(kx.la.am(), kx.la.aN());
+                B_ns.Add(kx.la.an(), kx.la.aO());
+                B_ns.Add(kx.la.ao(), kx.la.aP());
+
+                try
+                {
+                    new XmlSerializer(o.GetType(), kx.la.aF()).Serialize(B_writer, o, B_ns);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.ToString());
+                }
+            }
+
+            return B_doc.DocumentElement;
+        }
+
+
+        #region Read Requests
+        internal String A()
+        {
+            ClearErrors();
+
+            DictionaryServiceBindingQSService B_s = new DictionaryServiceBindingQSService();
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            B_s.Credentials = NC;
+
+            getUnitListRequest B_req = new getUnitListRequest
+            {
+                listOptions = new ListOptions
+                {
+                    count = kx.la.ap(),
+                },
+            };
+
+            if (B_Config.h)
+                WriteObjectLog(B_req);
+
+            try
+            {
+                getUnitListResponse B_resp = B_s.GetUnitList(B_req);
+                WriteObjectLog(B_resp);
+                CountCall(B_req.GetType().ToString());
+                CountCall(B_resp.GetType().ToString());
+            }
+
+            catch (SoapException ex)
+            {
+                WriteErrorLog(ex);
+            }
+
+            return kx.la.aQ();
+        }
+
+        internal String A(int ProductType)
+        {
+            ClearErrors();
+
+            ProductServiceBindingQSService B_s = new ProductServiceBindingQSService();
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            B_s.Credentials = NC;
+
+            getProductByTypeListRequest B_req = new getProductByTypeListRequest
+            {
+                productType = (ProductType)ProductType,
+            };
+
+            if (B_Config.h)
+                WriteObjectLog(B_req);
+
+            try
+            {
+                getProductByTypeListResponse B_resp = B_s.GetProductByTypeList(B_req);
+                WriteObjectLog(B_resp);
+                CountCall(B_req.GetType().ToString());
+                CountCall(B_resp.GetType().ToString());
+            }
+
+            catch (SoapException ex)
+            {
+                WriteErrorLog(ex);
+            }
+
+            return kx.la.aQ();
+        }
+
+        internal String A(String ProductGUID)
+        {
+            ClearErrors();
+
+            ProductServiceBindingQSService B_s = new ProductServiceBindingQSService();
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            B_s.Credentials = NC;
+
+            getSubProductByProductListRequest B_req = new getSubProductByProductListRequest
+            {
+                productGuid = ProductGUID,
+            };
+
+            if (B_Config.h)
+                WriteObjectLog(B_req);
+
+            try
+            {
+                getSubProductByProductListResponse B_resp = B_s.GetSubProductByProductList(B_req);
+                WriteObjectLog(B_resp);
+                CountCall(B_req.GetType().ToString());
+                CountCall(B_resp.GetType().ToString());
+            }
+
+            catch (SoapException ex)
+            {
+                WriteErrorLog(ex);
+            }
+
+            return kx.la.aQ();
+        }
+
+        internal String a(String G04INN)
+        {
+            ClearErrors();
+
+            EnterpriseServiceBindingQSService B_s = new EnterpriseServiceBindingQSService();
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            B_s.Credentials = NC;
+
+            getBusinessEntityListRequest B_req = new getBusinessEntityListRequest
+            {
+                businessEntity = new BusinessEntity
+                {
+                    inn = G04INN,
+                },
+            };
+
+            if (B_Config.h)
+                WriteObjectLog(B_req);
+            try
+            {
+                getBusinessEntityListResponse B_resp = B_s.GetBusinessEntityList(B_req);
+                WriteObjectLog(B_resp);
+                CountCall(B_req.GetType().ToString());
+                CountCall(B_resp.GetType().ToString());
+            }
+
+            catch (Exception ex)
+            {
+                WriteErrorLog(ex);
+            }
+
+            return kx.la.aQ();
+        }
+
+        internal String a()
+        {
+            ClearErrors();
+
+            IkarServiceBindingQSService B_s = new IkarServiceBindingQSService();
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            B_s.Credentials = NC;
+
+            getAllCountryListRequest B_req = new getAllCountryListRequest
+            {
+                listOptions = new ListOptions
+                {
+                    count = kx.la.ap(),
+                },
+            };
+
+            if (B_Config.h)
+                WriteObjectLog(B_req);
+            try
+            {
+                getAllCountryListResponse B_resp = B_s.GetAllCountryList(B_req);
+                WriteObjectLog(B_resp);
+                CountCall(B_req.GetType().ToString());
+                CountCall(B_resp.GetType().ToString());
+            }
+
+            catch (Exception ex)
+            {
+                WriteErrorLog(ex);
+            }
+
+            return kx.la.aQ();
+        }
+
+        internal String B(String CountryGUID)
+        {
+            ClearErrors();
+
+            IkarServiceBindingQSService B_s = new IkarServiceBindingQSService();
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            B_s.Credentials = NC;
+
+            getRegionListByCountryRequest B_req = new getRegionListByCountryRequest
+            {
+                countryGuid = CountryGUID,
+                listOptions = new ListOptions
+                {
+                    count = kx.la.ap(),
+                },
+            };
+
+            if (B_Config.h)
+                WriteObjectLog(B_req);
+            try
+            {
+                getRegionListByCountryResponse B_resp = B_s.GetRegionListByCountry(B_req);
+                WriteObjectLog(B_resp);
+                CountCall(B_req.GetType().ToString());
+                CountCall(B_resp.GetType().ToString());
+            }
+
+            catch (Exception ex)
+            {
+                WriteErrorLog(ex);
+            }
+
+            return kx.la.aQ();
+        }
+        #endregion Read Requests
+
+        #region Common Transaction functions
+        /// <summary>
+        /// Calls ApplicationManagementServiceBindingQSService/submitApplicationRequest with supplied object encoded
+        /// in the data field of the solicitation
+        /// </summary>
+        /// <param name="o">Request: BA Request</param>
+        /// <returns>status of the submitted application</returns>
+        private String Submit(object o)
+        {
+            ApplicationManagementServiceBindingQSService B_appServ = new ApplicationManagementServiceBindingQSService
+            {
+                Credentials = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, },
+            };
+
+            var B_appReq = new submitApplicationRequest();
+            var B_app = new AddIn.SoapDLL.Application
+            {
+                data =  B(o), // encodes the BA Request as XML
+                serviceId = B_Config.e,
+                issueDate = DateTime.Now,
+                issueDateSpecified = true,
+                issuerId = B_Config.E,
+            };
+
+            B_appReq.application = B_app;
+            B_appReq.apiKey = B_Config.F;
+
+            if (B_Config.h)
+            {
+                B_appReq.apiKey = null;
+                WriteObjectLog(B_appReq);
+                B_appReq.apiKey = B_Config.F;
+            }
+
+            CountCall(o.GetType().ToString());
+
+            var B_Resp = kx.la.aq(); // default return value
+
+            try
+            {
+                var B_appResp = B_appServ.submitApplicationRequest(B_appReq);
+
+                WriteObjectLog(B_appResp);
+                CountCall(B_appResp.GetType().ToString());
+                B_Resp = B_appResp.application.status.ToString();
+
+                fB = B_appResp.application.applicationId;
+                fA = B_appResp.application.status.ToString();
+
+                if (fA == kx.la.aR())
+                {
+                    CollectErrors(B_appResp.application.errors);
+                }
+            }
+            catch (SoapException ex)
+            {
+                WriteErrorLog(ex);
+            }
+            finally
+            {
+                B_appServ = null;
+            }
+
+            return B_Resp;
+        }
+
+        /// <summary>
+        /// Cобирает статистику
+        /// </summary>
+        /// <param name="s">Метод, который вызывается</param>
+        private void CountCall(String s)
+        {
+            String B_s = s.Substring(s.LastIndexOf('.') + 1);
+            if (!Fz.ContainsKey(B_s))
+            {
+                Fz.Add(B_s, 1);
+            }
+            else
+            {
+                Fz[B_s]++;
+            }
+        }
+
+        /// <summary>
+        /// Calls ApplicationManagementServiceBindingQSService/receiveApplicationResultRequest with supplied applicationId
+        /// </summary>
+        /// <param name="applicationId">Request: applicationId that receiveApplicationResult should return</param>
+        /// <returns>String that depends on the outcome of API call (status of the BA Request)</returns>
+        private String ReceiveResult(String applicationId)
+        {
+            var B_appServ = new ApplicationManagementServiceBindingQSService
+            {
+                Credentials = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, },
+            };
+
+            var B_appReq = new receiveApplicationResultRequest
+            {
+                applicationId = applicationId,
+                issuerId = B_Config.E,
+                apiKey = B_Config.F,
+            };
+
+            if (B_Config.h)
+            {
+                B_appReq.apiKey = null;
+                WriteObjectLog(B_appReq);
+                B_appReq.apiKey = B_Config.F;
+            }
+            var B_Resp = kx.la.aq(); // default return value
+
+            try
+            {
+                var B_appResp = B_appServ.receiveApplicationResult(B_appReq);
+                WriteObjectLog(B_appResp);
+                CountCall(B_appReq.GetType().ToString());
+                CountCall(B_appResp.GetType().ToString());
+                B_Resp = B_appResp.application.status.ToString();
+
+                fB = B_appResp.application.applicationId;
+                fA = B_appResp.application.status.ToString();
+
+                // collects the error messages into fa
+                if (fA == kx.la.aR())
+                {
+                    CollectErrors(B_appResp.application.errors);
+                }
+            }
+            catch (SoapException ex)
+            {
+                WriteErrorLog(ex);
+            }
+
+            return B_Resp;
+        }
+
+        private void CollectErrors(BusinessError[] errors)
+        {
+            var B_StrB = new System.Text.StringBuilder();
+
+            try
+            {
+                for (int i = 0; i < errors.Length; i++)
+                {
+                    B_StrB.AppendLine(errors[i].Value);
+                }
+            }
+            catch (Exception ex)
+            {
+                WriteErrorLog(ex);  // writes to log
+            }
+
+            fa = B_StrB.ToString();
+        }
+
+        public String c(String aguId)
+        {
+            ClearErrors();
+            String result = ReceiveResult(aguId);
+
+            return result;
+        }
+
+        public String A(
+            String name,
+            String fullName,
+            String inn,
+            String kpp,
+            String ogrn,
+            String countryGUID,
+            String regionGUID,
+            String reserved,
+            String addressView
+            )
+        {
+            ClearErrors();
+
+            var B_BeForm = new ModifyBusinessEntityRequest
+            {
+                initiator = new User { login = B_Config.f, },
+                localTransactionId = Guid.NewGuid().ToString(),
+            };
+
+            var B_modOperation = new BEModificationOperation
+            {
+                type = RegisterModificationType.FIND_OR_CREATE,
+                reason = kx.la.aS(),
+            };
+
+            var beLentForm = new BusinessEntity
+            {
+                name = name,
+                fullName = fullName,
+                inn = inn,
+                kpp = kpp,
+                ogrn = ogrn,
+                juridicalAddress = new Address
+                {
+                    country = new Country
+                    {
+                        guid = countryGUID,
+                    },
+                    region = new Region
+                    {
+                        guid = regionGUID,
+                    },
+                    addressView = addressView,
+                },
+            };
+
+            if (inn.Length == 12)
+            {
+                beLentForm.type = BusinessEntityType.Item3;
+                beLentForm.typeSpecified = true;
+                beLentForm.fio = fullName;
+            }
+            else
+            {
+                beLentForm.type = BusinessEntityType.Item1;
+                beLentForm.typeSpecified = true;
+                beLentForm.incorporationForm = new IncorporationForm
+                {
+                    code = kx.la.@as(),
+                };
+            }
+
+            B_modOperation.resultingList = new BusinessEntityList
+            {
+                businessEntity = new List<BusinessEntity> { beLentForm }
+            };
+
+            B_BeForm.modificationOperation = B_modOperation;
+            return Submit(B_BeForm);
+        }
+
+        public String ld(String aguId)
+        {
+            ClearErrors();
+            String result = ReceiveResult(aguId);
+
+            return result;
+        }
+
+        public String A(
+            String entName,
+            String address,
+            String countryGUID,
+            String regionGUID,
+            String localityGUID,
+            String entOwnerGUID
+            )
+        {
+            ClearErrors();
+
+            var B_EntReqForm = new ModifyEnterpriseRequest
+            {
+                initiator = new User { login = B_Config.f, },
+                localTransactionId = Guid.NewGuid().ToString(),
+            };
+
+            var B_entity = new Enterprise
+            {
+                name = entName,
+                type = kx.la.aT(),
+                owner = new BusinessEntity
+                {
+                    guid = entOwnerGUID,
+                },
+
+                activityList = new EnterpriseActivityList
+                {
+                    activity = new List<EnterpriseActivity>
+                    {
+                        new EnterpriseActivity
+                        {
+                            name = kx.la.at(),
+                        },
+                    },
+                    count = 1,
+                    total = 1,
+                },
+                address = new Address
+                {
+                    country = new Country
+                    {
+                        guid = countryGUID,
+                    },
+                    region = new Region
+                    {
+                        guid = regionGUID,
+                    },
+                    locality = new Locality
+                    {
+                        guid = localityGUID,
+                    },
+                    addressView = address,
+                },
+            };
+
+            B_EntReqForm.modificationOperation = new ENTModificationOperation
+            {
+                type = RegisterModificationType.CREATE,
+                reason = kx.la.aS(),
+                resultingList = new EnterpriseList
+                {
+                    enterprise = new List<Enterprise> { B_entity },
+                    count = 1,
+                    total = 1,
+                },
+            };
+
+            return Submit(B_EntReqForm);
+        }
+
+        public String d(String entGUID)
+        {
+            ClearErrors();
+
+            EnterpriseServiceBindingQSService B_s = new EnterpriseServiceBindingQSService();
+
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            B_s.Credentials = NC;
+
+            getEnterpriseByGuidRequest B_req = new getEnterpriseByGuidRequest
+            {
+                guid = entGUID,
+            };
+
+            if (B_Config.h)
+                WriteObjectLog(B_req);
+
+            getEnterpriseByGuidResponse B_resp = B_s.GetEnterpriseByGuid(B_req);
+            WriteObjectLog(B_resp);
+            CountCall(B_req.GetType().ToString());
+            CountCall(B_resp.GetType().ToString());
+
+            return kx.la.aQ();
+        }
+
+        public String A(String entOwnerGUID, String entGUID)
+        {
+            ClearErrors();
+
+            var B_barGAOpForm = new ModifyActivityLocationsRequest
+            {
+                initiator = new User { login = B_Config.f, },
+                localTransactionId = Guid.NewGuid().ToString(),
+            };
+
+            B_barGAOpForm.modificationOperation = new BEActivityLocationsModificationOperation
+            {
+                type = RegisterModificationType.CREATE,
+
+                businessEntity = new BusinessEntity
+                {
+                    guid = entOwnerGUID,
+                },
+                enterpriseList = new EnterpriseList
+                {
+                    enterprise = new List<Enterprise>
+                    {
+                        new Enterprise
+                        {
+                            guid = entGUID,
+                        },
+                    },
+                    count = 1,
+                    total = 1,
+                },
+            };
+
+            return Submit(B_barGAOpForm);
+        }
+
+        public String E(String G08)
+        {
+            ClearErrors();
+            return ReceiveResult(G08);
+        }
+
+        /// <summary>
+        /// Initializes Control variables required to send Message and/or handle response
+        /// </summary>
+        private void ClearErrors()
+        {
+            fa = kx.la.ac();
+        }
+
+        #endregion Common Transaction functions
+
+        #region Fetch information about sent transaction
+
+        public String e(String aguId)
+        {
+            return ReceiveResult(aguId);
+        }
+        #endregion
+
+        #region vet requests
+        internal String A(string G05, int fc, int fd, int H)
+        {
+            ClearErrors();
+            var B_findVDFormReq = new getVetDocumentListRequest
+            {
+                initiator = new User { login = B_Config.f, },
+                localTransactionId = Guid.NewGuid().ToString(),
+                enterpriseGuid = G05,
+                listOptions = new ListOptions
+                {
+                    count = kx.la.ap(),
+                    offset = H.ToString(),
+                },
+            };
+
+            if (fc > 0)
+            {
+                B_findVDFormReq.vetDocumentType = (VetDocumentType)(fc - 1);
+                B_findVDFormReq.vetDocumentTypeSpecified = true;
+            }
+
+            if (fd > 0)
+            {
+                B_findVDFormReq.vetDocumentStatusSpecified = true;
+                B_findVDFormReq.vetDocumentStatus = (VetDocumentStatus)(fd - 1);
+            }
+
+            return Submit(B_findVDFormReq);
+        }
+
+        internal String F(String G04)
+        {
+            ClearErrors();
+
+            EnterpriseServiceBindingQSService B_s = new EnterpriseServiceBindingQSService();
+
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            B_s.Credentials = NC;
+
+            getBusinessEntityByGuidRequest B_req = new getBusinessEntityByGuidRequest
+            {
+                guid = G04,
+            };
+
+            if (B_Config.h)
+                WriteObjectLog(B_req);
+
+            try
+            {
+                getBusinessEntityByGuidResponse B_resp = B_s.GetBusinessEntityByGuid(B_req);
+                WriteObjectLog(B_resp);
+                CountCall(B_req.GetType().ToString());
+                CountCall(B_resp.GetType().ToString());
+            }
+
+            catch (SoapException ex)
+            {
+                WriteErrorLog(ex);
+            }
+
+            return kx.la.aQ();
+        }
+
+        public String a(String brName, String regionGuid)
+        {
+            ClearErrors();
+
+            EnterpriseServiceBindingQSService B_srv = new EnterpriseServiceBindingQSService();
+
+            var nc = new NetworkCredential
+            {
+                UserName = B_Config.D,
+                Password = B_Config.d,
+            };
+            B_srv.Credentials = nc;
+
+            var B_listReq = new getRussianEnterpriseListRequest
+            {
+                listOptions = new ListOptions
+                {
+                    count = kx.la.ap(),
+                },
+                enterprise = new Enterprise
+                {
+                    name = brName,
+                },
+            };
+
+            if (regionGuid != kx.la.ac())
+            {
+                B_listReq.enterprise.address = new Address
+                {
+                    region = new Region
+                    {
+                        guid = regionGuid,
+                    }
+                };
+            }
+
+            WriteObjectLog(B_listReq);
+
+            try
+            {
+                getRussianEnterpriseListResponse B_listResp = B_srv.GetRussianEnterpriseList(B_listReq);
+                WriteObjectLog(B_listResp);
+
+                CountCall(B_listReq.GetType().ToString());
+                CountCall(B_listResp.GetType().ToString());
+
+                Int32 B_count = B_listResp.enterpriseList.count;
+            }
+
+            catch (SoapException ex)
+            {
+                WriteErrorLog(ex);
+            }
+
+            return kx.la.aQ();
+        }
+
+        internal String C(Object B_Zayavka)
+        {
+            String B_Resp = kx.la.aq();
+
+            try
+            {
+                ClearErrors();
+                String G04 = GetRefValue(B_Zayavka, kx.la.aU());
+
+                GetDate(B_Zayavka, kx.la.au());
+
+                GetString(B_Zayavka, kx.la.aV());
+
+                MergeStockEntriesRequest B_mForm = new MergeStockEntriesRequest
+                {
+                    initiator = new User { login = B_Config.f, },
+                    enterprise = new Enterprise
+                    {
+                        guid = G04,
+                    },
+                    localTransactionId = Guid.NewGuid().ToString(),
+                };
+                MergeStockEntriesOperation B_opf = new MergeStockEntriesOperation();
+
+                Int32 fh = 0;
+                var B_count = InvokeMethod(B_Zayavka, kx.la.av(), null);
+                if (B_count.Equals(1d))
+                {
+                    var B_val = InvokeMethod(B_Zayavka, kx.la.aW(), null);
+                    while (B_val.Equals(1d))
+                    {
+                        fh++;
+                        var B_ProdItem = GetProperty(B_Zayavka, kx.la.aw(), null);
+                        String B_P1GUID = GetRefValue(B_ProdItem, kx.la.aX());
+                        String B_SPGUID = GetRefValue(B_ProdItem, kx.la.ax());
+                        String B_ProdName = GetString(B_ProdItem, kx.la.aY());
+
+                        Marshal.ReleaseComObject(B_ProdItem);
+
+                        GetRefValue(B_Zayavka, kx.la.ay());
+                        String B_SEGUID = GetRefAltValue(B_Zayavka, kx.la.aZ());
+
+                        StockEntry B_seForm = new StockEntry
+                        {
+                            uuid = B_SEGUID
+                        };
+                        var B_batch = new Batch();
+
+                        B_batch.product = new Product { guid = B_P1GUID, };
+
+                        B_batch.subProduct = new SubProduct { guid = B_SPGUID, };
+
+                        B_batch.productItem = new ProductItem { name = B_ProdName, };
+
+                        B_opf.sourceStockEntry.Add(B_seForm);
+
+                        B_val = InvokeMethod(B_Zayavka, kx.la.aW(), null);
+                    }
+                }
+
+                B_mForm.mergeOperation = B_opf;
+
+
+                B_Resp = Submit(B_mForm);
+            }
+
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+
+            return B_Resp;
+        }
+
+        public String f(String aguId)
+        {
+            ClearErrors();
+
+            if (aguId == kx.la.ac())
+            {
+                MessageBox.Show(kx.la.az());
+                return kx.la.aq();
+            }
+            return ReceiveResult(aguId);
+        }
+
+        public String B(String brName, String regionGuid)
+        {
+            ClearErrors();
+
+            EnterpriseServiceBindingQSService B_s = new EnterpriseServiceBindingQSService();
+
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            B_s.Credentials = NC;
+
+            getRussianEnterpriseListRequest B_req = new getRussianEnterpriseListRequest
+            {
+                listOptions = new ListOptions
+                {
+                    count = kx.la.ap(),
+                },
+                enterprise = new Enterprise
+                {
+                    name = brName,
+                    address = new Address
+                    {
+                        region = new Region
+                        {
+                            guid = regionGuid,
+                        }
+                    },
+                },
+            };
+
+            if (B_Config.h)
+                WriteObjectLog(B_req);
+
+            try
+            {
+                getRussianEnterpriseListResponse B_resp = B_s.GetRussianEnterpriseList(B_req);
+                WriteObjectLog(B_resp);
+                CountCall(B_req.GetType().ToString());
+                CountCall(B_resp.GetType().ToString());
+            }
+
+            catch (SoapException ex)
+            {
+                WriteErrorLog(ex);
+            }
+
+            return kx.la.aQ();
+        }
+
+        private Object InvokeMethod(Object o, String B_objName, Object[] B_val)
+        {
+            Object B_retVal = null;
+
+            try
+            {
+                B_retVal = global::A.C.V7Object.GetType().InvokeMember(B_objName, BindingFlags.InvokeMethod, null, o, B_val);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+
+            return B_retVal;
+        }
+
+        private Object GetProperty(Object o, String B_objName, Object[] B_val)
+        {
+            Object B_retVal = null;
+
+            try
+            {
+                B_retVal = global::A.C.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, B_val);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(kx.la.BA() + B_objName + kx.la.Ba() + ex.Message);
+            }
+
+            return B_retVal;
+        }
+
+        private String GetString(Object o, String B_objName)
+        {
+            String B_retVal = kx.la.ac();
+
+            try
+            {
+                B_retVal = global::A.C.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null).ToString().Trim();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(kx.la.BA() + B_objName + kx.la.Ba() + ex.Message);
+            }
+
+            return B_retVal;
+        }
+
+        private DateTime GetDate(Object o, String B_objName)
+        {
+            DateTime B_retVal = DateTime.Today;
+
+            try
+            {
+                B_retVal = (DateTime)global::A.C.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(kx.la.BA() + B_objName + kx.la.Ba() + ex.Message);
+            }
+
+            return B_retVal;
+        }
+
+        private Int32 GetInt(Object o, String B_objName)
+        {
+            Int32 B_retVal = 0;
+
+            try
+            {
+                B_retVal = (Int32)(Convert.ToDecimal(global::A.C.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null)));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(kx.la.BA() + B_objName + kx.la.Ba() + ex.Message);
+            }
+
+            return B_retVal;
+        }
+
+        private Decimal GetDecimal(Object o, String B_objName)
+        {
+            Decimal B_retVal = 0;
+
+            try
+            {
+                B_retVal = Convert.ToDecimal(global::A.C.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(kx.la.BA() + B_objName + kx.la.Ba() + ex.Message);
+            }
+
+            return B_retVal;
+        }
+
+        private String GetRefValue(Object o, String B_objName)
+        {
+            Object ob = null;
+            String B_retVal = kx.la.ac();
+
+            try
+            {
+                ob = GetProperty(o, B_objName, null);
+                B_retVal = GetString(ob, kx.la.BB());
+
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(kx.la.BA() + B_objName + kx.la.Ba() + ex.Message);
+            }
+
+            finally
+            {
+                if (ob != null)
+                    Marshal.ReleaseComObject(ob);
+            }
+
+            return B_retVal;
+        }
+
+        private String GetRefAltValue(Object o, String B_objName)
+        {
+            Object ob = null;
+            String B_retVal = kx.la.ac();
+
+            try
+            {
+                ob = GetProperty(o, B_objName, null);
+                B_retVal = GetString(ob, kx.la.Bb());
+
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(kx.la.BA() + B_objName + kx.la.Ba() + ex.Message);
+            }
+
+            finally
+            {
+                if (ob != null)
+                {
+                    Marshal.Release(Marshal.GetIDispatchForObject(ob));
+                    Marshal.ReleaseComObject(ob);
+                }
+            }
+
+            return B_retVal;
+        }
+
+        public String c(Object B_Zayavka)
+        {
+            ClearErrors();
+            var B_IncCForm = new ProcessIncomingConsignmentRequest
+            {
+                initiator = new User { login = B_Config.f, },
+                localTransactionId = Guid.NewGuid().ToString(),
+            };
+
+            Int32 B_ProductType = GetInt(B_Zayavka, kx.la.BC()) - 1;
+
+            var B_ProducerG04 = GetRefValue(B_Zayavka, kx.la.Bc());
+            var B_ProductG04 = GetRefValue(B_Zayavka, kx.la.BD());
+            var B_CurrentOwnerG04 = GetRefValue(B_Zayavka, kx.la.Bd());
+            var B_NewOwnerG04 = GetRefValue(B_Zayavka, kx.la.BE());
+            var B_VetMechG04 = GetRefValue(B_Zayavka, kx.la.Be());
+            var B_InitiatorG04 = GetRefValue(B_Zayavka, kx.la.BF());
+            var B_P1GUID = GetRefValue(B_Zayavka, kx.la.aX());
+            var B_SPGUID = GetRefValue(B_Zayavka, kx.la.ax());
+            String B_ProdName = GetString(B_Zayavka, kx.la.aY());
+            var B_Volume = GetDecimal(B_Zayavka, kx.la.Bf());
+            Int32 B_PackAmount = GetInt(B_Zayavka, kx.la.BG());
+            var B_WaybillSeries = GetString(B_Zayavka, kx.la.Bg());
+            var B_WaybillNumber = GetString(B_Zayavka, kx.la.BH());
+            var B_WaybillDate = GetDate(B_Zayavka, kx.la.Bh());
+            var B_TruckNumber = GetString(B_Zayavka, kx.la.BI());
+            var B_DocSer = GetString(B_Zayavka, kx.la.Bi());
+            var B_DocNum = GetString(B_Zayavka, kx.la.BJ());
+            var B_IssueDate = GetDate(B_Zayavka, kx.la.Bj());
+            var B_LabSearch = GetString(B_Zayavka, kx.la.BK());
+            var B_Locality = GetString(B_Zayavka, kx.la.Bk());
+
+            var B_Mark = GetString(B_Zayavka, kx.la.BL());
+
+            Int32 B_StorageType = GetInt(B_Zayavka, kx.la.Bl()) - 1;
+
+            var B_ProductionDate = GetDate(B_Zayavka, kx.la.BM());
+            var B_ProductionDate2 = GetDate(B_Zayavka, kx.la.Bm());
+            var B_ExpiryDate = GetDate(B_Zayavka, kx.la.BN());
+            var B_ExpiryDate2 = GetDate(B_Zayavka, kx.la.Bn());
+            var B_ProdDateStr = GetString(B_Zayavka, kx.la.BO());
+            var B_ExpDateStr = GetString(B_Zayavka, kx.la.Bo());
+            var B_VetDocUuid = GetString(B_Zayavka, kx.la.Bb());
+            var B_P1TypeG04 = GetRefValue(B_Zayavka, kx.la.BP());
+            var B_UnitType = GetRefAltValue(B_Zayavka, kx.la.Bp());
+
+            object ob = GetProperty(B_Zayavka, kx.la.aX(), null);
+            Int32 B_ProdType = GetInt(ob, kx.la.BQ()) - 1;
+            Marshal.ReleaseComObject(ob);
+
+            var B_deliveryForm = new Delivery
+            {
+                deliveryDate = B_WaybillDate,
+                deliveryDateSpecified = true,
+                consignor = new BusinessMember
+                {
+                    businessEntity = new BusinessEntity { guid = B_ProducerG04, },
+                    enterprise = new Enterprise { guid = B_ProductG04, },
+                },
+                consignee = new BusinessMember
+                {
+                    enterprise = new Enterprise { guid = B_NewOwnerG04, },
+                    businessEntity = new BusinessEntity { guid = B_CurrentOwnerG04, },
+                },
+            };
+
+            var B_consForm = new Consignment
+            {
+                productType = (ProductType)B_ProdType,
+                productTypeSpecified = true,
+                product = new Product { guid = B_P1GUID, },
+                subProduct = new SubProduct { guid = B_SPGUID, },
+                productName = B_ProdName,
+                volume = B_Volume,
+                volumeSpecified = true,
+                unit = new Unit { uuid = B_UnitType, },
+                productItem = new ProductItem { name = B_ProdName, },
+                packingList = new List<PackingForm>
+                {
+                    new PackingForm { uuid = B_P1TypeG04, }
+                },
+                packingAmount = B_PackAmount,
+                packingAmountSpecified = true,
+                dateOfProduction = new GoodsDate
+                {
+                    informalDate = B_ProdDateStr,
+                    firstDate = A(B_ProductionDate),
+                    secondDate = A(B_ProductionDate2),
+                },
+                expiryDate = new GoodsDate
+                {
+                    informalDate = B_ExpDateStr,
+                    firstDate = A(B_ExpiryDate),
+                    secondDate = A(B_ExpiryDate2),
+                },
+                perishable = false,
+                perishableSpecified = true,
+                countryOfOrigin = new Country
+                {
+                    uuid = kx.la.Bq(),
+                },
+                lowGradeCargo = false,
+                lowGradeCargoSpecified = true,
+                producerList = new List<Producer>
+                {
+                    new Producer
+                    {
+                        enterprise = new Enterprise { guid = B_VetMechG04, },
+                    },
+                },
+            };
+
+            B_deliveryForm.consignment.Add(B_consForm);
+
+            if (B_ProductType == 0)    // paper certificate
+            {
+                var B_vetForm = new VetDocument
+                {
+                    issueSeries = B_DocSer,
+                    issueNumber = B_DocNum,
+                    issueDate = B_IssueDate,
+                    issueDateSpecified = true,
+                    form = VetDocumentForm.LIC2,
+                    formSpecified = true,
+
+                    broker = new BusinessEntity { guid = B_InitiatorG04, },
+
+                    waybillDate = B_WaybillDate,
+                    waybillDateSpecified = true,
+                    waybillSeries = B_WaybillSeries,
+                    waybillNumber = B_WaybillNumber,
+                    waybillType = WaybillType.Item1,
+                    waybillTypeSpecified = true,
+                    cargoInspected = true,
+                    cargoInspectedSpecified = true,
+                    cargoExpertized = true,
+                    cargoExpertizedSpecified = true,
+                    expertiseInfo = B_LabSearch,
+                    locationProsperity = B_Locality,
+                    specialMarks = B_Mark,
+                    confirmedDate = B_IssueDate,
+                    confirmedDateSpecified = true,
+                    confirmedBy = new User
+                    {
+                        login = B_Config.G,
+                        fio = B_Config.g,
+                        post = B_Config.H,
+                    },
+
+                    transportStorageType = (TransportationStorageType)B_StorageType,
+                    transportStorageTypeSpecified = true,
+
+                    transportInfo = new TransportInfo
+                    {
+                        transportType = TransportType.Item1,
+                        transportNumber = new TransportNumber
+                        {
+                            vehicleNumber = B_TruckNumber,
+                        },
+                        transportTypeSpecified = true,
+                    },
+
+                    purpose = new Purpose
+                    {
+                        guid = kx.la.BR(),
+                    },
+
+                    consignor = new BusinessMember
+                    {
+                        businessEntity = new BusinessEntity { guid = B_ProducerG04, },
+                        enterprise = new Enterprise { guid = B_ProductG04, },
+                    },
+                    consignee = new BusinessMember
+                    {
+                        enterprise = new Enterprise { guid = B_NewOwnerG04, },
+                        businessEntity = new BusinessEntity { guid = B_CurrentOwnerG04, },
+                    },
+                    batch = new Batch
+                    {
+                        productType = (ProductType)B_ProdType,
+                        productTypeSpecified = true,
+                        product = new Product { guid = B_P1GUID, },
+                        subProduct = new SubProduct { guid = B_SPGUID, },
+                        volumeSpecified = true,
+                        volume = B_Volume,
+                        unit = new Unit { uuid = B_UnitType, },
+                        productItem = new ProductItem { name = B_ProdName, },
+
+                        packingList = new List<PackingForm>
+                        {
+                            new PackingForm { uuid = B_P1TypeG04, },
+                        },
+                        packingAmountSpecified = true,
+                        packingAmount = B_PackAmount,
+                        dateOfProduction = new GoodsDate
+                        {
+                            informalDate = B_ProdDateStr,
+                            firstDate = A(B_ProductionDate),
+                            secondDate = A(B_ProductionDate2),
+                        },
+                        expiryDate = new GoodsDate
+                        {
+                            informalDate = B_ExpDateStr,
+                            firstDate = A(B_ExpiryDate),
+                            secondDate = A(B_ExpiryDate2),
+                        },
+                        perishableSpecified = true,
+                        perishable = false,
+                        countryOfOrigin = new Country
+                            {
+                                uuid = kx.la.Bq(),
+                            },
+                        lowGradeCargo = false,
+                        lowGradeCargoSpecified = true,
+                        producerList = new List<Producer>
+                        {
+                            new Producer
+                            {
+                                enterprise = new Enterprise { guid = B_VetMechG04, },
+                            },
+                        },
+                    },
+                };
+
+                var B_WayForm = new Waybill
+                {
+                    issueSeries = B_WaybillSeries,
+                    issueNumber = B_WaybillNumber,
+                    issueDate = B_WaybillDate,
+                    issueDateSpecified = true,
+                    type = WaybillType.Item1,
+                    broker = new BusinessEntity { guid = B_InitiatorG04, },
+                    transportInfo = new TransportInfo
+                    {
+                        transportType = TransportType.Item1,
+                        transportNumber = new TransportNumber
+                        {
+                            vehicleNumber = B_TruckNumber,
+                        },
+                        transportTypeSpecified = true,
+                    },
+
+                    transportStorageType = (TransportationStorageType)B_StorageType,
+                    transportStorageTypeSpecified = true,
+                };
+
+                var B_vetDocList = new ConsignmentDocumentList();
+                B_vetDocList.vetCertificate.Add(B_vetForm);
+                B_vetDocList.waybill = B_WayForm;
+                B_deliveryForm.accompanyingForms = B_vetDocList;
+
+                B_IncCForm.deliveryFacts = new DeliveryFactList
+                {
+                    vetCertificatePresence = DocumentNature.PAPER,
+
+                    docInspection = new DeliveryInspection
+                    {
+                        responsible = new User { login = B_Config.G, },
+                        result = DeliveryInspectionResult.CORRESPONDS,
+                    },
+
+                    vetInspection = new DeliveryInspection
+                    {
+                        responsible = new User { login = B_Config.G, },
+                        result = DeliveryInspectionResult.CORRESPONDS,
+                    },
+
+                    decision = DeliveryDecision.ACCEPT_ALL, // New vet-units added to the stock.
+                };
+            }
+            else // electronic certificate
+            {
+                B_IncCForm.deliveryFacts = new DeliveryFactList
+                {
+                    vetCertificatePresence = DocumentNature.ELECTRONIC,
+
+                    docInspection = new DeliveryInspection
+                    {
+                        responsible = new User { login = B_Config.G, },
+                        result = DeliveryInspectionResult.CORRESPONDS,
+                    },
+
+                    vetInspection = new DeliveryInspection
+                    {
+                        responsible = new User { login = B_Config.G, },
+                        result = DeliveryInspectionResult.CORRESPONDS,
+                    },
+
+                    decision = DeliveryDecision.ACCEPT_ALL, // New vet-units added to the stock.
+                };
+
+                var B_vetForm = new VetDocument { uuid = B_VetDocUuid, consignor = null, consignee = null, batch = null, purpose = null, transportInfo = null, cargoReloadingPointList = null, confirmedBy = null, importPermit = null, transferPermit = null, withdrawedBy = null, utilizedBy = null, broker = null };
+
+                var B_WayForm = new Waybill
+                {
+                    issueSeries = B_WaybillSeries,
+                    issueNumber = B_WaybillNumber,
+                    issueDate = B_WaybillDate,
+                    issueDateSpecified = true,
+                    type = WaybillType.Item1,
+                    broker = new BusinessEntity { guid = B_InitiatorG04, },
+                    transportInfo = new TransportInfo
+                    {
+                        transportType = TransportType.Item1,
+                        transportNumber = new TransportNumber
+                        {
+                            vehicleNumber = B_TruckNumber,
+                        },
+                        transportTypeSpecified = true,
+                    },
+
+                    transportStorageType = (TransportationStorageType)B_StorageType,
+                    transportStorageTypeSpecified = true,
+                };
+
+                var B_vetDocList = new ConsignmentDocumentList();
+                B_vetDocList.vetCertificate.Add(B_vetForm);
+                B_vetDocList.waybill = B_WayForm;
+
+                B_deliveryForm.accompanyingForms = B_vetDocList;
+            }
+
+            B_IncCForm.delivery = B_deliveryForm;
+
+            return Submit(B_IncCForm);
+        }
+
+        public String A(String G04, int B_mode)
+        {
+            ClearErrors();
+
+            var B_gseltReq = new getStockEntryListRequest
+            {
+                initiator = new User { login = B_Config.f, },
+                enterpriseGuid = G04,
+                listOptions = new ListOptions
+                {
+                    count = kx.la.ap(),
+                    offset = B_mode.ToString(),
+                },
+            };
+
+            B_gseltReq.localTransactionId = Guid.NewGuid().ToString();
+
+            return Submit(B_gseltReq);
+        }
+
+        public String G(String aguId)
+        {
+            return ReceiveResult(aguId);
+        }
+
+        public String b(String G08, String G05)
+        {
+            ClearErrors();
+            var B_GetStockEntryVersionListReq = new getStockEntryVersionListRequest
+            {
+                initiator = new User { login = B_Config.f, },
+                enterpriseGuid = G05,
+                guid = G08,
+                listOptions = new ListOptions
+                {
+                    count = kx.la.ap(),
+                },
+            };
+
+            B_GetStockEntryVersionListReq.localTransactionId = Guid.NewGuid().ToString();
+
+            return Submit(B_GetStockEntryVersionListReq);
+        }
+
+        public String g(String aguId)
+        {
+            return ReceiveResult(aguId);
+        }
+
+        public String H(String bAppTimestamp)
+        {
+            ClearErrors();
+
+            if (bAppTimestamp == kx.la.ac())
+            {
+                MessageBox.Show(kx.la.az());
+                return kx.la.aq();
+            }
+
+            return ReceiveResult(bAppTimestamp);
+        }
+
+        public String h(String aguId)
+        {
+            ClearErrors();
+
+            if (aguId == kx.la.ac())
+            {
+                MessageBox.Show(kx.la.az());
+                return kx.la.aq();
+            }
+
+            return ReceiveResult(aguId);
+        }
+
+        /// <summary>
+        /// Не трогать. Заменить нельзя!
+        /// </summary>
+        internal String ld(Object B_Zayavka)
+        {
+            String B_Resp = kx.la.aq();
+            Object ob = null,
+                   Da = null;
+            try
+            {
+                String G04 = GetRefValue(B_Zayavka, kx.la.Bc());
+                String B_PPG04 = GetRefValue(B_Zayavka, kx.la.BD());
+                String B_CurOwner = GetRefValue(B_Zayavka, kx.la.Bd());
+                String B_NewOwner = GetRefValue(B_Zayavka, kx.la.BE());
+                String B_Initor = GetRefValue(B_Zayavka, kx.la.BF());
+                var B_DocSer = GetString(B_Zayavka, kx.la.Bi());
+                var B_DocNum = GetString(B_Zayavka, kx.la.BJ());
+                var B_IssueDate = GetDate(B_Zayavka, kx.la.au());
+
+                var B_MaRes = GetString(B_Zayavka, kx.la.Br());
+                var B_TruckNumber = GetString(B_Zayavka, kx.la.BS());
+                var B_PClim = GetString(B_Zayavka, kx.la.BL());
+
+                ob = GetProperty(B_Zayavka, kx.la.aZ(), null);
+                String B_P1GUID = GetRefValue(ob, kx.la.Be());
+                String B_P2GUID = GetRefValue(ob, kx.la.aX());
+                String B_SPGUID = GetRefValue(ob, kx.la.ax());
+                var B_ProdName = GetString(ob, kx.la.aY());
+                var B_P1Ser = GetString(ob, kx.la.Bs());
+                var B_ProdDate1 = GetDate(ob, kx.la.BM());
+                var B_ProdDate2 = GetDate(ob, kx.la.Bm());
+                var B_ProdDate3 = GetString(ob, kx.la.BT());
+                var B_ValidDate1 = GetDate(ob, kx.la.Bt());
+                var B_ValidDate2 = GetDate(ob, kx.la.BU());
+                String B_P1TypeG04 = GetRefValue(ob, kx.la.BP());
+
+                GetRefValue(ob, kx.la.Bp());
+                String B_UnitType = GetRefAltValue(ob, kx.la.Bp());
+
+                Da = GetProperty(ob, kx.la.aX(), null);
+                Int32 B_ProdType = GetInt(Da, kx.la.BQ()) - 1;
+                var B_Volume = GetDecimal(B_Zayavka, kx.la.Bf());
+                Int32 B_PackAmount = GetInt(B_Zayavka, kx.la.BG());
+                var B_WaybillSeries = GetString(B_Zayavka, kx.la.Bg());
+                var B_WaybillNumber = GetString(B_Zayavka, kx.la.BH());
+                var B_WaybillDate = GetDate(B_Zayavka, kx.la.Bh());
+                var B_TruckNumber2 = GetString(B_Zayavka, kx.la.BI());
+
+                Int32 B_StorageType = GetInt(B_Zayavka, kx.la.Bl()) - 1;
+
+                var G08 = GetString(ob, kx.la.Bu());
+
+                Int32 B_TransportMode = GetInt(B_Zayavka, kx.la.BV()) - 1;
+
+                bool B_isCargoExpertized;
+
+                if (GetInt(B_Zayavka, kx.la.Bv()) == 0)
+                    B_isCargoExpertized = false;
+                else
+                    B_isCargoExpertized = true;
+
+                if (B_TransportMode == 0)
+                    B_TransportMode = 3;
+                else
+                    B_TransportMode = 6;
+
+                ClearErrors();
+
+                var B_Req = new PrepareOutcomingConsignmentRequest
+                {
+                    initiator = new User { login = B_Config.f, },
+                    localTransactionId = Guid.NewGuid().ToString(),
+                };
+
+                var B_deliveryForm = new Delivery
+                {
+                    deliveryDate = B_WaybillDate,
+                    deliveryDateSpecified = true,
+                    consignor = new BusinessMember
+                    {
+                        businessEntity = new BusinessEntity { guid = G04, },
+                        enterprise = new Enterprise { guid = B_PPG04, },
+                    },
+                    consignee = new BusinessMember
+                    {
+                        enterprise = new Enterprise { guid = B_NewOwner, },
+                        businessEntity = new BusinessEntity { guid = B_CurOwner, },
+                    },
+                };
+
+                var B_cons = new Consignment
+                {
+                    productType = (ProductType)B_ProdType,
+                    productTypeSpecified = true,
+                    product = new Product { guid = B_P2GUID, },
+                    subProduct = new SubProduct { guid = B_SPGUID, },
+                    productName = B_ProdName,
+                    volume = B_Volume,
+                    volumeSpecified = true,
+                    unit = new Unit { uuid = B_UnitType, },
+                    productItem = new ProductItem { name = B_ProdName, },
+                    packingList = new List<PackingForm>
+                    {
+                        new PackingForm { uuid = B_P1TypeG04, }
+                    },
+                    packingAmount = B_PackAmount,
+                    packingAmountSpecified = true,
+                    dateOfProduction = new GoodsDate
+                        {
+                            informalDate = B_P1Ser,
+                            firstDate = A(B_ProdDate1),
+                            secondDate = A(B_ProdDate2),
+                        },
+                    expiryDate = new GoodsDate
+                        {
+                            informalDate = B_ProdDate3,
+                            firstDate = A(B_ProdDate1),
+                            secondDate = A(B_ProdDate2),
+                        },
+                    perishable = false,
+                    perishableSpecified = true,
+                    countryOfOrigin = new Country
+                        {
+                            uuid = kx.la.Bq(),
+                        },
+                    lowGradeCargo = false,
+                    lowGradeCargoSpecified = true,
+                    sourceStockEntry = new StockEntry
+                        {
+                            guid = G08,
+                        },
+                };
+
+                if (B_P1GUID != kx.la.ac())
+                {
+                    B_cons.producerList = new List<Producer>
+                    {
+                        new Producer
+                        {
+                            enterprise = new Enterprise { guid = B_P1GUID, },
+                        },
+                    };
+                }
+
+                B_deliveryForm.consignment = new List<Consignment> { B_cons };
+
+                var B_WayForm = new Waybill
+                {
+                    issueSeries = B_WaybillSeries,
+                    issueNumber = B_WaybillNumber,
+                    issueDate = B_WaybillDate,
+                    issueDateSpecified = true,
+                    type = WaybillType.Item1,
+                    broker = new BusinessEntity { guid = B_Initor, },
+                    transportInfo = new TransportInfo
+                    {
+                        transportType = TransportType.Item1,
+                        transportNumber = new TransportNumber
+                        {
+                            vehicleNumber = B_TruckNumber2,
+                        },
+                        transportTypeSpecified = true,
+                    },
+
+                    transportStorageType = (TransportationStorageType)B_StorageType,
+                    transportStorageTypeSpecified = true,
+                };
+
+                var VF = new VetDocument
+                {
+                    issueSeries = B_DocSer,
+                    issueNumber = B_DocNum,
+                    issueDate = B_IssueDate,
+                    issueDateSpecified = true,
+                    form = (VetDocumentForm)B_TransportMode,
+                    formSpecified = true,
+
+                    broker = new BusinessEntity { guid = B_Initor, },
+
+                    cargoInspected = true,
+                    cargoInspectedSpecified = true,
+                    cargoExpertized = B_isCargoExpertized,
+                    cargoExpertizedSpecified = true,
+                    expertiseInfo = B_MaRes,
+                    locationProsperity = B_TruckNumber,
+                    transportStorageType = (TransportationStorageType)B_StorageType,
+                    specialMarks = B_PClim,
+                    confirmedDate = B_IssueDate,
+                    confirmedBy = new User
+                    {
+                        login = B_Config.G,
+                    },
+
+                    transportInfo = new TransportInfo
+                    {
+                        transportType = TransportType.Item1,
+                        transportNumber = new TransportNumber
+                        {
+                            vehicleNumber = B_TruckNumber2,
+                        },
+                        transportTypeSpecified = true,
+                    },
+
+                    purpose = new Purpose
+                    {
+                        guid = kx.la.BR(),
+                    },
+
+                    consignor = new BusinessMember
+                    {
+                        businessEntity = new BusinessEntity { guid = G04, },
+                        enterprise = new Enterprise { guid = B_PPG04, },
+                    },
+                    consignee = new BusinessMember
+                    {
+                        enterprise = new Enterprise { guid = B_NewOwner, },
+                        businessEntity = new BusinessEntity { guid = B_CurOwner, },
+                    },
+                    batch = new Batch
+                    {
+                        productType = (ProductType)B_ProdType,
+                        productTypeSpecified = true,
+                        product = new Product { guid = B_P2GUID, },
+                        subProduct = new SubProduct { guid = B_SPGUID, },
+                        volume = B_Volume,
+                        volumeSpecified = true,
+                        unit = new Unit { uuid = B_UnitType, },
+                        productItem = new ProductItem { name = B_ProdName, },
+
+                        packingList = new List<PackingForm>
+                        {
+                            new PackingForm { uuid = B_P1TypeG04, },
+                        },
+                        packingAmountSpecified = true,
+                        packingAmount = B_PackAmount,
+                        dateOfProduction = new GoodsDate
+                        {
+                            informalDate = B_P1Ser,
+                            firstDate = A(B_ProdDate1),
+                            secondDate = A(B_ProdDate2),
+                        },
+                        expiryDate = new GoodsDate
+                        {
+                            informalDate = B_ProdDate3,
+                            firstDate = A(B_ValidDate1),
+                            secondDate = A(B_ValidDate2),
+                        },
+                        perishableSpecified = true,
+                        perishable = false,
+                        countryOfOrigin = new Country
+                        {
+                            uuid = kx.la.Bq(),
+                        },
+                        lowGradeCargo = false,
+                        lowGradeCargoSpecified = true,
+                    },
+                };
+
+                if (B_P1GUID != kx.la.ac())
+                {
+                    VF.batch.producerList = new List<Producer>
+                    {
+                        new Producer
+                        {
+                            enterprise = new Enterprise { guid = B_P1GUID, },
+                        },
+                    };
+                }
+
+                VF.batch.packingAmount = B_PackAmount;
+                B_deliveryForm.accompanyingForms.vetCertificate.Add(VF);
+                B_deliveryForm.accompanyingForms.waybill = B_WayForm;
+
+                B_Req.delivery.Add(B_deliveryForm);
+
+                B_Resp = Submit(B_Req);
+
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message);
+            }
+            finally
+            {
+                if (Da != null)
+                    Marshal.ReleaseComObject(Da);
+                if (ob != null)
+                    Marshal.ReleaseComObject(ob);
+            }
+
+            return B_Resp;
+        }
+
+        internal String d(Object B_Zayavka)
+        {
+            String B_Resp = kx.la.aq();
+            Object ob = null,
+                   Da = null;
+            try
+            {
+                ClearErrors();
+
+                String G04 = GetRefValue(B_Zayavka, kx.la.Bc());
+                String B_PPG04 = GetRefValue(B_Zayavka, kx.la.BD());
+                String B_CurOwner = GetRefValue(B_Zayavka, kx.la.Bd());
+                String B_NewOwner = GetRefValue(B_Zayavka, kx.la.BE());
+                String B_Initor = GetRefValue(B_Zayavka, kx.la.BF());
+                var B_DocSer = GetString(B_Zayavka, kx.la.Bi());
+                var B_DocNum = GetString(B_Zayavka, kx.la.BJ());
+                var B_IssueDate = GetDate(B_Zayavka, kx.la.au());
+
+                var B_MaRes = GetString(B_Zayavka, kx.la.Br());
+                var B_TruckNumber = GetString(B_Zayavka, kx.la.BS());
+                var B_PClim = GetString(B_Zayavka, kx.la.BL());
+
+                Int32 B_TransportMode = GetInt(B_Zayavka, kx.la.BV()) - 1;
+
+                bool B_isCargoExpertized;
+
+                if (GetInt(B_Zayavka, kx.la.Bv()) == 0)
+                    B_isCargoExpertized = false;
+                else
+                    B_isCargoExpertized = true;
+
+                var B_TruckNumber2 = GetString(B_Zayavka, kx.la.Bg());
+                var B_TruckNumber3 = GetString(B_Zayavka, kx.la.BH());
+                var B_TruckNumber4 = GetDate(B_Zayavka, kx.la.Bh());
+                var B_TruckNumber5 = GetString(B_Zayavka, kx.la.BI());
+
+                Int32 B_StorageType = GetInt(B_Zayavka, kx.la.Bl()) - 1;
+
+                if (B_TransportMode == 0)
+                    B_TransportMode = 3;
+                else
+                    B_TransportMode = 6;
+
+                List<Consignment> B_ConsM = new List<Consignment>();
+                List<VetDocument> B_VFM = new List<VetDocument>();
+
+                Int32 B_count2 = 0;
+
+                var B_count = InvokeMethod(B_Zayavka, kx.la.av(), null);
+                if (B_count.Equals(1d))
+                {
+                    var B_val = InvokeMethod(B_Zayavka, kx.la.aW(), null);
+                    while (B_val.Equals(1d))
+                    {
+                        #region get # of multi BaseTask
+                        ob = GetProperty(B_Zayavka, kx.la.aZ(), null);
+                        var B_G08 = GetString(ob, kx.la.Bu());
+                        String B_P1GUID = GetRefValue(ob, kx.la.Be());
+                        String B_P2GUID = GetRefValue(ob, kx.la.aX());
+                        String B_SPGUID = GetRefValue(ob, kx.la.ax());
+                        var B_ProdName = GetString(ob, kx.la.aY());
+                        var B_P1Ser = GetString(ob, kx.la.Bs());
+                        var B_ProdDate1 = GetDate(ob, kx.la.BM());
+                        var B_ProdDate2 = GetDate(ob, kx.la.Bm());
+                        var B_ProdDate3 = GetString(ob, kx.la.BT());
+                        var B_ValidDate1 = GetDate(ob, kx.la.Bt());
+                        var B_ValidDate2 = GetDate(ob, kx.la.BU());
+                        String B_P1TypeG04 = GetRefValue(ob, kx.la.BP());
+
+                        String B_UnitType = GetRefAltValue(ob, kx.la.Bp());
+
+                        Da = GetProperty(ob, kx.la.aX(), null);
+                        Int32 B_ProdType = GetInt(Da, kx.la.BQ()) - 1;
+                        var B_Volume = GetDecimal(B_Zayavka, kx.la.Bf());
+                        Int32 B_PackAmount = GetInt(B_Zayavka, kx.la.BG());
+
+                        B_count2++;
+                        var B_cons1 = new Consignment
+                        {
+                            productType = (ProductType)B_ProdType,
+                            productTypeSpecified = true,
+                            product = new Product { guid = B_P2GUID, },
+                            subProduct = new SubProduct { guid = B_SPGUID, },
+                            productName = B_ProdName,
+                            volume = B_Volume,
+                            volumeSpecified = true,
+                            unit = new Unit { uuid = B_UnitType, },
+                            productItem = new ProductItem { name = B_ProdName, },
+                            sourceStockEntry = new StockEntry
+                            {
+                                guid = B_G08,
+                            },
+                            packingList = new List<PackingForm>
+                            {
+                                new PackingForm { uuid = B_P1TypeG04, }
+                            },
+                            packingAmount = B_PackAmount,
+                            packingAmountSpecified = true,
+                            dateOfProduction = new GoodsDate
+                            {
+                                informalDate = B_P1Ser,
+                                firstDate = A(B_ProdDate1),
+                                secondDate = A(B_ProdDate2),
+                            },
+                            expiryDate = new GoodsDate
+                            {
+                                informalDate = B_ProdDate3,
+                                firstDate = A(B_ValidDate1),
+                                secondDate = A(B_ValidDate2),
+                            },
+                            perishable = false,
+                            perishableSpecified = true,
+                            countryOfOrigin = new Country
+                            {
+                                uuid = kx.la.Bq(),
+                            },
+                            lowGradeCargo = false,
+                            lowGradeCargoSpecified = true,
+                            id = kx.la.BW() + B_count2,
+                        };
+
+                        B_ConsM.Add(B_cons1);
+
+                        var B_vetForm1 = new VetDocument
+                        {
+                            issueSeries = B_DocSer,
+                            issueNumber = B_DocNum,
+                            issueDate = B_IssueDate,
+                            issueDateSpecified = true,
+                            form = (VetDocumentForm)B_TransportMode,
+                            formSpecified = true,
+
+                            broker = new BusinessEntity { guid = B_Initor, },
+
+                            cargoInspected = true,
+                            cargoInspectedSpecified = true,
+                            cargoExpertized = B_isCargoExpertized,
+                            cargoExpertizedSpecified = true,
+                            expertiseInfo = B_MaRes,
+                            locationProsperity = B_TruckNumber,
+                            transportStorageType = (TransportationStorageType)B_StorageType,
+                            specialMarks = B_PClim,
+                            confirmedDate = B_IssueDate,
+                            confirmedBy = new User
+                            {
+                                login = B_Config.G,
+                            },
+
+                            transportInfo = new TransportInfo
+                            {
+                                transportType = TransportType.Item1,
+                                transportNumber = new TransportNumber
+                                {
+                                    vehicleNumber = B_TruckNumber5,
+                                },
+                                transportTypeSpecified = true,
+                            },
+
+                            purpose = new Purpose
+                            {
+                                guid = kx.la.BR(),
+                            },
+
+                            consignor = new BusinessMember
+                            {
+                                businessEntity = new BusinessEntity { guid = G04, },
+                                enterprise = new Enterprise { guid = B_PPG04, },
+                            },
+                            consignee = new BusinessMember
+                            {
+                                enterprise = new Enterprise { guid = B_NewOwner, },
+                                businessEntity = new BusinessEntity { guid = B_CurOwner, },
+                            },
+                            batch = new Batch
+                            {
+                                productType = (ProductType)B_ProdType,
+                                productTypeSpecified = true,
+                                product = new Product { guid = B_P2GUID, },
+                                subProduct = new SubProduct { guid = B_SPGUID, },
+                                volume = B_Volume,
+                                volumeSpecified = true,
+                                unit = new Unit { uuid = B_UnitType, },
+                                productItem = new ProductItem { name = B_ProdName, },
+
+                                packingList = new List<PackingForm>
+                                {
+                                    new PackingForm { uuid = B_P1TypeG04, },
+                                },
+                                packingAmountSpecified = true,
+                                packingAmount = B_PackAmount,
+                                dateOfProduction = new GoodsDate
+                                {
+                                    informalDate = B_P1Ser,
+                                    firstDate = A(B_ProdDate1),
+                                    secondDate = A(B_ProdDate2),
+                                },
+                                expiryDate = new GoodsDate
+                                {
+                                    informalDate = B_ProdDate3,
+                                    firstDate = A(B_ValidDate1),
+                                    secondDate = A(B_ValidDate2),
+                                },
+                                perishableSpecified = true,
+                                perishable = false,
+                                countryOfOrigin = new Country
+                                {
+                                    uuid = kx.la.Bq(),
+                                },
+                                lowGradeCargo = false,
+                                lowGradeCargoSpecified = true,
+                            },
+                        };
+
+                        if (B_P1GUID != kx.la.ac())
+                        {
+                            B_vetForm1.batch.producerList = new List<Producer>
+                            {
+                                new Producer
+                                {
+                                    enterprise = new Enterprise { guid = B_P1GUID, },
+                                },
+                            };
+                        }
+
+                        B_vetForm1.batch.packingAmount = B_PackAmount;
+                        B_vetForm1.@for = kx.la.BW() + B_count2;
+
+                        B_VFM.Add(B_vetForm1);
+                        #endregion get # of multi BaseTask
+
+                        B_val = InvokeMethod(B_Zayavka, kx.la.aW(), null);
+                    }
+                }
+
+                var B_Req = new PrepareOutcomingConsignmentRequest
+                {
+                    initiator = new User { login = B_Config.f, },
+                    localTransactionId = Guid.NewGuid().ToString(),
+                };
+
+                var B_deliveryForm = new Delivery
+                {
+                    deliveryDate = B_TruckNumber4,
+                    deliveryDateSpecified = true,
+                    consignor = new BusinessMember
+                    {
+                        businessEntity = new BusinessEntity { guid = G04, },
+                        enterprise = new Enterprise { guid = B_PPG04, },
+                    },
+                    consignee = new BusinessMember
+                    {
+                        enterprise = new Enterprise { guid = B_NewOwner, },
+                        businessEntity = new BusinessEntity { guid = B_CurOwner, },
+                    },
+                };
+
+                B_deliveryForm.consignment = B_ConsM;
+
+                var B_WayForm1 = new Waybill
+                {
+                    issueSeries = B_TruckNumber2,
+                    issueNumber = B_TruckNumber3,
+                    issueDate = B_TruckNumber4,
+                    issueDateSpecified = true,
+                    type = WaybillType.Item1,
+                    broker = new BusinessEntity { guid = B_Initor, },
+                    transportInfo = new TransportInfo
+                    {
+                        transportType = TransportType.Item1,
+                        transportNumber = new TransportNumber
+                        {
+                            vehicleNumber = B_TruckNumber5,
+                        },
+                        transportTypeSpecified = true,
+                    },
+                    transportStorageType = (TransportationStorageType)B_StorageType,
+                    transportStorageTypeSpecified = true,
+                };
+
+                B_deliveryForm.accompanyingForms.vetCertificate = B_VFM;
+                B_deliveryForm.accompanyingForms.waybill = B_WayForm1;
+
+                B_Req.delivery.Add(B_deliveryForm);
+
+                B_Resp = Submit(B_Req);
+
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message);
+            }
+            finally
+            {
+                if (Da != null)
+                    Marshal.ReleaseComObject(Da);
+                if (ob != null)
+                    Marshal.ReleaseComObject(ob);
+            }
+
+            return B_Resp;
+        }
+
+        internal ComplexDate A(DateTime date)
+        {
+            var dt = new ComplexDate
+            {
+                year = date.Year,
+                yearSpecified = true,
+                month = date.Month,
+                monthSpecified = true,
+                day = date.Day,
+                daySpecified = true,
+                hour = 0,
+                hourSpecified = true,
+            };
+
+            if (date < new DateTime(2000, 1, 1)) { return null; }
+
+            return dt;
+        }
+
+        internal String E(Object B_Zayavka)
+        {
+            String B_Resp = kx.la.aq();
+            Object ob = null;
+            try
+            {
+
+                ClearErrors();
+
+                var B_vetDocEntG04 = GetRefValue(B_Zayavka, kx.la.ay());
+                var B_LabSearch = GetString(B_Zayavka, kx.la.Br());
+
+                var B_Mark = GetString(B_Zayavka, kx.la.BL());
+
+                Int32 B_mode1 = GetInt(B_Zayavka, kx.la.Bv());
+                Int32 B_mode2 = GetInt(B_Zayavka, kx.la.Bw());
+
+                var B_Form = new RegisterProductiveBatchRequest
+                {
+                    initiator = new User { login = B_Config.f, },
+                    enterprise = new Enterprise
+                    {
+                        guid = B_vetDocEntG04,
+                    },
+                    localTransactionId = Guid.NewGuid().ToString(),
+                };
+
+                B_Form.vetDocument.Add(new VetDocument
+                    {
+                        cargoInspected = true,
+                        cargoInspectedSpecified = true,
+                        cargoExpertized = (B_mode1 > 0),
+                        cargoExpertizedSpecified = true,
+                        expertiseInfo = B_LabSearch,
+                    });
+
+                var B_PrOperGA = new ProductionOperation();
+
+                B_PrOperGA.finalizeOperation = (B_mode2 > 0);   // To close or not to close... It is a question
+                B_PrOperGA.finalizeOperationSpecified = true;
+
+                var B_count = InvokeMethod(B_Zayavka, kx.la.av(), null);
+                if (B_count.Equals(1d))
+                {
+                    var B_val = InvokeMethod(B_Zayavka, kx.la.aW(), null);
+                    while (B_val.Equals(1d))
+                    {
+                        if (GetInt(B_Zayavka, kx.la.BX()) == 1)
+                        {
+                            var B_P1G = GetRefValue(B_Zayavka, kx.la.aX());
+                            String B_SPGUID = GetRefValue(B_Zayavka, kx.la.ax());
+                            var B_ProductionDate = GetDate(B_Zayavka, kx.la.BM());
+                            var B_ProductionDate2 = GetDate(B_Zayavka, kx.la.Bm());
+                            var B_ExpiryDate = GetDate(B_Zayavka, kx.la.BN());
+                            var B_ExpiryDate2 = GetDate(B_Zayavka, kx.la.Bn());
+
+                            var B_PackType = GetRefValue(B_Zayavka, kx.la.BP());
+                            var B_UnitType = GetRefAltValue(B_Zayavka, kx.la.Bp());
+                            ob = GetProperty(B_Zayavka, kx.la.aX(), null);
+
+                            Int32 B_ProdType = GetInt(ob, kx.la.BQ()) - 1;
+                            var B_ProductName = GetString(ob, kx.la.Bx());
+                            var B_PerType = GetInt(B_Zayavka, kx.la.BY());
+                            var B_PerType2 = GetInt(B_Zayavka, kx.la.By());
+                            var B_Volume = GetDecimal(B_Zayavka, kx.la.Bf());
+                            Int32 B_PackAmount = GetInt(B_Zayavka, kx.la.BG());
+
+                            Marshal.ReleaseComObject(ob);
+
+                            B_PrOperGA.productiveBatchSpecified = true;
+
+                            var B_batch = new ProductiveBatch
+                            {
+                                productType = (ProductType)B_ProdType,
+                                productTypeSpecified = true,
+                                product = new Product { guid = B_P1G, },
+                                subProduct = new SubProduct { guid = B_SPGUID, },
+                                volume = B_Volume,
+                                volumeSpecified = true,
+                                unit = new Unit { uuid = B_UnitType, },
+                                productItem = new ProductItem { name = B_ProductName, },
+                                packingList = new List<PackingForm>
+                                {
+                                new PackingForm { uuid = B_PackType, },
+                                },
+
+                                packingAmount = B_PackAmount,
+                                packingAmountSpecified = true,
+
+                                dateOfProduction = new GoodsDate
+                                {
+                                    firstDate = A(B_ProductionDate),
+                                    secondDate = A(B_ProductionDate2),
+                                },
+                                expiryDate = new GoodsDate
+                                {
+                                    firstDate = A(B_ExpiryDate),
+                                    secondDate = A(B_ExpiryDate2),
+                                },
+
+                                perishableSpecified = true,
+                                perishable = B_PerType > 0,
+
+                                countryOfOrigin = new Country
+                                {
+                                    uuid = kx.la.Bq(),
+                                },
+                                lowGradeCargoSpecified = true,
+                                lowGradeCargo = B_PerType2 > 0,
+                            };
+
+                            B_PrOperGA.productiveBatch.Add(B_batch);
+
+                        }
+                        else
+                        {
+                            var B_G08 = GetRefValue(B_Zayavka, kx.la.aZ());
+
+                            var B_PackType = GetRefValue(B_Zayavka, kx.la.BP());
+                            var B_UnitType = GetRefAltValue(B_Zayavka, kx.la.Bp());
+
+
+                            var B_Volume = GetDecimal(B_Zayavka, kx.la.Bf());
+                            Int32 B_PackAmount = GetInt(B_Zayavka, kx.la.BG());
+
+                            B_PrOperGA.rawBatchSpecified = true;
+
+                            B_PrOperGA.rawBatch.Add
+                                (new RawBatch
+
+                                    {
+                                        sourceStockEntry = new StockEntry
+                                        {
+                                            guid = B_G08,
+                                        },
+                                        volume = B_Volume,
+                                        volumeSpecified = true,
+                                        unit = new Unit { uuid = B_UnitType, },
+                                        packingList = new List<PackingForm>
+                                        {
+                                        new PackingForm { uuid = B_PackType, },
+                                        },
+
+                                        packingAmount = B_PackAmount,
+                                        packingAmountSpecified = true,
+                                    }
+                                );
+                        }
+                        B_val = InvokeMethod(B_Zayavka, kx.la.aW(), null);
+                    }
+                }
+
+                B_Form.productionOperation = B_PrOperGA;
+                B_Resp = Submit(B_Form);
+            }
+
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+
+            return B_Resp;
+        }
+
+        public String I(String bAppTimestamp)
+        {
+            ClearErrors();
+
+            if (bAppTimestamp == kx.la.ac())
+            {
+                MessageBox.Show(kx.la.az());
+                return kx.la.aq();
+            }
+
+            return ReceiveResult(bAppTimestamp);
+        }
+
+        internal String e(Object B_Zayavka)
+        {
+            String B_Resp = kx.la.aq();
+            Object ob = null;
+            try
+            {
+                ClearErrors();
+
+                var B_DiscEntG04 = GetRefValue(B_Zayavka, kx.la.aU()); // The company who editing a vet-document
+                var B_InitiatorG04 = GetRefValue(B_Zayavka, kx.la.BZ()); // The broker - the company who discovered the stock difference
+
+                var B_InvSince = GetDate(B_Zayavka, kx.la.au()); // The date that the inventory began
+
+                var B_DicrDescr = GetString(B_Zayavka, kx.la.aV());
+
+                var B_Form = new ResolveDiscrepancyRequest
+                {
+                    initiator = new User { login = B_Config.f, },
+                    enterprise = new Enterprise { guid = B_DiscEntG04, },
+                    inventoryDate = B_InvSince,
+                    responsible = new User { login = B_Config.f, },
+                    localTransactionId = Guid.NewGuid().ToString(),
+                };
+
+                var BDForm = new StockDiscrepancy();
+                var BDList = new StockEntryList();
+
+                Int32 B_count2 = 0;
+
+                var B_count = InvokeMethod(B_Zayavka, kx.la.av(), null);
+                if (B_count.Equals(1d))
+                {
+                    var B_val = InvokeMethod(B_Zayavka, kx.la.aW(), null);
+                    while (B_val.Equals(1d))
+                    {
+                        B_count2++;
+
+                        var B_P1G = GetRefValue(B_Zayavka, kx.la.aX());
+                        String B_SPGUID = GetRefValue(B_Zayavka, kx.la.ax());
+                        var B_ProductionDate = GetDate(B_Zayavka, kx.la.BM());
+                        var B_ProductionDate2 = GetDate(B_Zayavka, kx.la.Bm());
+                        var B_ExpiryDate = GetDate(B_Zayavka, kx.la.BN());
+                        var B_ExpiryDate2 = GetDate(B_Zayavka, kx.la.Bn());
+
+                        var B_PackType = GetRefValue(B_Zayavka, kx.la.BP());
+                        var B_UnitType = GetRefAltValue(B_Zayavka, kx.la.Bp());
+
+                        ob = GetProperty(B_Zayavka, kx.la.aX(), null); // P1
+
+                        Int32 B_ProdType = GetInt(ob, kx.la.BQ()) - 1;
+                        var B_ProductName = GetString(ob, kx.la.Bx());
+                        Marshal.ReleaseComObject(ob);
+
+                        var B_PerType = GetInt(B_Zayavka, kx.la.BY());
+                        var B_PerType2 = GetInt(B_Zayavka, kx.la.By());
+                        var B_Volume = GetDecimal(B_Zayavka, kx.la.Bf());
+                        Int32 B_PackAmount = GetInt(B_Zayavka, kx.la.BG());
+
+                        String B_UpdSEG08 = GetRefValue(B_Zayavka, kx.la.ay());
+                        GetRefValue(B_Zayavka, kx.la.aZ());
+                        String B_OwnerG04 = GetRefAltValue(B_Zayavka, kx.la.aZ());
+
+                        var B_StockEntry = new StockEntry
+                        {
+                            uuid = B_OwnerG04,
+                            batch = new Batch
+                            {
+                                productType = (ProductType)B_ProdType,
+                                productTypeSpecified = true,
+                                product = new Product { guid = B_P1G, },
+                                subProduct = new SubProduct { guid = B_SPGUID, },
+                                volumeSpecified = true,
+                                volume = B_Volume,
+                                unit = new Unit { uuid = B_UnitType, },
+                                productItem = new ProductItem { name = B_ProductName, },
+
+                                packingList = new List<PackingForm>
+                                    {
+                                        new PackingForm { uuid = B_PackType, },
+                                    },
+                                packingAmountSpecified = true,
+                                packingAmount = B_PackAmount,
+                                dateOfProduction = new GoodsDate
+                                {
+                                    firstDate = A(B_ProductionDate),
+                                    secondDate = A(B_ProductionDate2),
+                                },
+                                expiryDate = new GoodsDate
+                                {
+                                    firstDate = A(B_ExpiryDate),
+                                    secondDate = A(B_ExpiryDate2),
+                                },
+                                perishableSpecified = true,
+                                perishable = B_PerType > 0,
+                                countryOfOrigin = new Country
+                                 {
+                                     uuid = kx.la.Bq(),
+                                 },
+                                lowGradeCargoSpecified = true,
+                                lowGradeCargo = B_PerType2 > 0,
+                                owner = new BusinessEntity { guid = B_InitiatorG04 },
+                                ownerSpecified = true,
+                                producerList = new List<Producer>
+                                {
+                                    new Producer
+                                    {
+                                        enterprise = new Enterprise { guid = B_UpdSEG08 },
+                                    },
+                                },
+                            },
+                        };
+
+                        if (B_OwnerG04 == kx.la.ac())
+                            B_StockEntry.uuid = null;
+
+                        BDList.stockEntry.Add(B_StockEntry);
+                        B_val = InvokeMethod(B_Zayavka, kx.la.aW(), null);
+                    }
+                }
+
+                BDList.count = B_count2;
+                BDList.total = B_count2;
+
+                BDForm.resultingList = BDList;
+
+                B_Form.stockDiscrepancy.Add(BDForm);
+                B_Form.discrepancyReport = new System.Collections.Generic.List<DiscrepancyReport>
+                {
+                    new DiscrepancyReport
+                        {
+                            issueDate = B_InvSince,
+                            issueNumber = B_DicrDescr,
+                            description = kx.la.Bz(),
+                        },
+                };
+
+                B_Resp = Submit(B_Form);
+            }
+
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+
+            return B_Resp;
+        }
+
+        public String i(String ResDisc)
+        {
+            ClearErrors();
+
+            if (ResDisc == kx.la.ac())
+            {
+                MessageBox.Show(kx.la.az());
+                return kx.la.aq();
+            }
+
+            return ReceiveResult(ResDisc);
+        }
+        #endregion vet requests
+    }
+}
