@@ -10,6 +10,7 @@ using System.Web.Services.Protocols;
 using System.Windows.Forms;
 
 using AddIn.SoapDLL;
+using TransportType = AddIn.SoapDLL.TransportType;
 
 namespace A
 {
@@ -991,7 +992,7 @@ namespace A
 
             try
             {
-                B_retVal = global::A.C.V7Object.GetType().InvokeMember(B_objName, BindingFlags.InvokeMethod, null, o, B_val);
+                B_retVal = global::SoapDLL.V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.InvokeMethod, null, o, B_val);
             }
             catch (Exception ex)
             {
@@ -1007,7 +1008,7 @@ namespace A
 
             try
             {
-                B_retVal = global::A.C.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, B_val);
+                B_retVal = global::SoapDLL.V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, B_val);
             }
             catch (Exception ex)
             {
@@ -1023,7 +1024,7 @@ namespace A
 
             try
             {
-                B_retVal = global::A.C.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null).ToString().Trim();
+                B_retVal = global::SoapDLL.V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null).ToString().Trim();
             }
             catch (Exception ex)
             {
@@ -1039,7 +1040,7 @@ namespace A
 
             try
             {
-                B_retVal = (DateTime)global::A.C.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null);
+                B_retVal = (DateTime)global::SoapDLL.V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null);
             }
             catch (Exception ex)
             {
@@ -1055,7 +1056,7 @@ namespace A
 
             try
             {
-                B_retVal = (Int32)(Convert.ToDecimal(global::A.C.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null)));
+                B_retVal = (Int32)(Convert.ToDecimal(global::SoapDLL.V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null)));
             }
             catch (Exception ex)
             {
@@ -1071,7 +1072,7 @@ namespace A
 
             try
             {
-                B_retVal = Convert.ToDecimal(global::A.C.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null));
+                B_retVal = Convert.ToDecimal(global::SoapDLL.V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null));
             }
             catch (Exception ex)
             {

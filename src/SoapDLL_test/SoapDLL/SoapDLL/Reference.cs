@@ -46,7 +46,7 @@ namespace AddIn.SoapDLL {
 
         /// <remarks/>
         public ProductServiceBindingQSService() {
-            this.Url = "https://registry.example/platform/services/ProductService";
+            this.Url = global::AddIn.Properties.Settings.Default.SoapDLL_ProductServiceBindingQSService;
         }
 
         /// <remarks/>

@@ -46,7 +46,7 @@ namespace AddIn.SoapDLL {
         private System.Threading.SendOrPostCallback FindStreetListByNameOperationCompleted;
         
         public IkarServiceBindingQSService() {
-            this.Url = global::AddIn.SoapDLL.Properties.Settings.Default.AddIn_SoapDLL_ru_mercury_ikar_ws_IkarServiceBindingQSService;
+            this.Url = global::AddIn.Properties.Settings.Default.AddIn_SoapDLL_ru_mercury_ikar_ws_IkarServiceBindingQSService;
         }
         
         public event GetAllCountryListCompletedEventHandler GetAllCountryListCompleted;
