@@ -1,4 +1,8 @@
+using System;
 using System.Linq;
+using System.Runtime.InteropServices;
+
+using AddIn.AddInLib;
 
 using System.Windows.Forms;
 
@@ -40,14 +44,208 @@ namespace SoapDLL
         }
     }
 
-    class AddInMethods
+    // The component that 1C creates: it answers the host's AddIn interfaces and hands each call to A.D.
+    [ComVisible(true)]
+    [ProgId("AddIn.SoapDLL")]
+    public class AddInMethods : IInitDone, ILanguageExtender
     {
+        private static readonly string[] propNames =
+        {
+            "Login", "Password", "ServiceId", "IssuerId", "ApiKey", "Initiator", "VetLogin", "VetFio", "VetPost",
+            "LogRequests", "LogFolder", "Status", "Errors", "ApplicationId", "LogFile",
+        };
+
+        private const int firstReadOnlyProp = 11;
+
+        private static readonly string[] methodNames =
+        {
+            "GetUnitList", "GetProductByTypeList", "GetSubProductByProductList", "GetAllCountryList",
+            "GetRegionListByCountry", "GetBusinessEntityList", "GetBusinessEntityByGuid", "GetRussianEnterpriseList",
+            "GetEnterpriseByGuid", "ReceiveApplicationResult", "CallCount", "ModifyBusinessEntity", "ModifyEnterprise",
+            "ModifyActivityLocations", "GetVetDocumentList", "GetStockEntryList", "GetStockEntryVersionList",
+            "MergeStockEntries", "ProcessIncomingConsignment", "PrepareOutcomingConsignment",
+            "PrepareOutcomingConsignments", "RegisterProductiveBatch", "ResolveDiscrepancy",
+        };
+
+        private static readonly int[] methodParams = { 0, 1, 1, 0, 1, 1, 1, 2, 1, 1, 1, 9, 6, 2, 4, 2, 2, 1, 1, 1, 1, 1, 1 };
+
+        private readonly A.B config;
+        private readonly A.D tools;
+
         public AddInMethods()
         {
-
+            config = new A.B();
+            tools = new A.D(config);
         }
 
+        #region IInitDone
 
+        public void Init(object connection)
+        {
+            V7Context.V7Object = connection;
+        }
+
+        public void Done()
+        {
+        }
+
+        public void GetInfo(ref object[] info)
+        {
+            info[0] = 2000;
+        }
+
+        #endregion IInitDone
+
+        #region ILanguageExtender
+
+        public void RegisterExtensionAs(ref String extensionName)
+        {
+            extensionName = "SoapDLL";
+        }
+
+        public void GetNProps(ref Int32 props)
+        {
+            props = propNames.Length;
+        }
+
+        public void FindProp(String propName, ref Int32 propNum)
+        {
+            propNum = Array.IndexOf(propNames, propName);
+        }
+
+        public void GetPropName(Int32 propNum, Int32 propAlias, ref String propName)
+        {
+            propName = propNames[propNum];
+        }
+
+        public void GetPropVal(Int32 propNum, ref object propVal)
+        {
+            switch (propNum)
+            {
+                case 0: propVal = config.D; break;
+                case 1: propVal = config.d; break;
+                case 2: propVal = config.e; break;
+                case 3: propVal = config.E; break;
+                case 4: propVal = config.F; break;
+                case 5: propVal = config.f; break;
+                case 6: propVal = config.G; break;
+                case 7: propVal = config.g; break;
+                case 8: propVal = config.H; break;
+                case 9: propVal = config.h ? 1 : 0; break;
+                case 10: propVal = config.I; break;
+                case 11: propVal = tools.fA; break;
+                case 12: propVal = tools.fa; break;
+                case 13: propVal = tools.fB; break;
+                case 14: propVal = tools.Fy; break;
+            }
+        }
+
+        public void SetPropVal(Int32 propNum, ref object propVal)
+        {
+            String value = Convert.ToString(propVal);
+            switch (propNum)
+            {
+                case 0: config.D = value; break;
+                case 1: config.d = value; break;
+                case 2: config.e = value; break;
+                case 3: config.E = value; break;
+                case 4: config.F = value; break;
+                case 5: config.f = value; break;
+                case 6: config.G = value; break;
+                case 7: config.g = value; break;
+                case 8: config.H = value; break;
+                case 9: config.h = Convert.ToInt32(propVal) != 0; break;
+                case 10: config.I = value; break;
+            }
+        }
+
+        public void IsPropReadable(Int32 propNum, ref bool propRead)
+        {
+            propRead = true;
+        }
+
+        public void IsPropWritable(Int32 propNum, ref Boolean propWrite)
+        {
+            propWrite = propNum < firstReadOnlyProp;
+        }
+
+        public void GetNMethods(ref Int32 pMethods)
+        {
+            pMethods = methodNames.Length;
+        }
+
+        public void FindMethod(String methodName, ref Int32 methodNum)
+        {
+            methodNum = Array.IndexOf(methodNames, methodName);
+        }
+
+        public void GetMethodName(Int32 methodNum, Int32 methodAlias, ref String methodName)
+        {
+            methodName = methodNames[methodNum];
+        }
+
+        public void GetNParams(Int32 methodNum, ref Int32 pParams)
+        {
+            pParams = methodParams[methodNum];
+        }
+
+        public void GetParamDefValue(Int32 methodNum, Int32 paramNum, ref object paramDefValue)
+        {
+        }
+
+        public void HasRetVal(Int32 methodNum, ref Boolean retValue)
+        {
+            retValue = true;
+        }
+
+        public void CallAsProc(Int32 methodNum, ref object[] pParams)
+        {
+            Call(methodNum, pParams);
+        }
+
+        public void CallAsFunc(Int32 methodNum, ref object retValue, ref object[] pParams)
+        {
+            retValue = Call(methodNum, pParams);
+        }
+
+        #endregion ILanguageExtender
+
+        private object Call(Int32 methodNum, object[] p)
+        {
+            Func<int, String> s = i => Convert.ToString(p[i]);
+            Func<int, int> n = i => Convert.ToInt32(p[i]);
+
+            switch (methodNum)
+            {
+                case 0: return tools.A();
+                case 1: return tools.A(n(0));
+                case 2: return tools.A(s(0));
+                case 3: return tools.a();
+                case 4: return tools.B(s(0));
+                case 5: return tools.a(s(0));
+                case 6: return tools.F(s(0));
+                case 7: return tools.a(s(0), s(1));
+                case 8: return tools.d(s(0));
+                case 9: return tools.f(s(0));
+                case 10:
+                    int count;
+                    return tools.Fz.TryGetValue(s(0), out count) ? count : 0;
+                case 11: return tools.A(s(0), s(1), s(2), s(3), s(4), s(5), s(6), s(7), s(8));
+                case 12: return tools.A(s(0), s(1), s(2), s(3), s(4), s(5));
+                case 13: return tools.A(s(0), s(1));
+                case 14: return tools.A(s(0), n(1), n(2), n(3));
+                case 15: return tools.A(s(0), n(1));
+                case 16: return tools.b(s(0), s(1));
+                case 17: return tools.C(p[0]);
+                case 18: return tools.c(p[0]);
+                case 19: return tools.ld(p[0]);
+                case 20: return tools.d(p[0]);
+                case 21: return tools.E(p[0]);
+                case 22: return tools.e(p[0]);
+            }
+
+            return null;
+        }
     }
 
     // Used to pass th V7 object from where it is set (here) to places where it is needed.
