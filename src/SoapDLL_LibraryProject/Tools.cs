@@ -1653,8 +1653,8 @@ namespace A
                     expiryDate = new GoodsDate
                         {
                             informalDate = B_ProdDate3,
-                            firstDate = A(B_ProdDate1),
-                            secondDate = A(B_ProdDate2),
+                            firstDate = A(B_ValidDate1),
+                            secondDate = A(B_ValidDate2),
                         },
                     perishable = false,
                     perishableSpecified = true,
@@ -1723,8 +1723,10 @@ namespace A
                     expertiseInfo = B_MaRes,
                     locationProsperity = B_TruckNumber,
                     transportStorageType = (TransportationStorageType)B_StorageType,
+                    transportStorageTypeSpecified = true,
                     specialMarks = B_PClim,
                     confirmedDate = B_IssueDate,
+                    confirmedDateSpecified = true,
                     confirmedBy = new User
                     {
                         login = B_Config.G,
@@ -1971,8 +1973,10 @@ namespace A
                             expertiseInfo = B_MaRes,
                             locationProsperity = B_TruckNumber,
                             transportStorageType = (TransportationStorageType)B_StorageType,
+                            transportStorageTypeSpecified = true,
                             specialMarks = B_PClim,
                             confirmedDate = B_IssueDate,
+                            confirmedDateSpecified = true,
                             confirmedBy = new User
                             {
                                 login = B_Config.G,
@@ -2185,6 +2189,7 @@ namespace A
                         cargoExpertized = (B_mode1 > 0),
                         cargoExpertizedSpecified = true,
                         expertiseInfo = B_LabSearch,
+                        specialMarks = B_Mark,
                     });
 
                 var B_PrOperGA = new ProductionOperation();
