@@ -65,26 +65,20 @@ namespace SoapDLL.Tests
 
         public void Set(String name, object value)
         {
-            int num = -1;
-            component.FindProp(name, ref num);
-            component.SetPropVal(num, ref value);
+            component.SetPropVal(FindProp(name), ref value);
         }
 
         public String Get(String name)
         {
-            int num = -1;
             object value = null;
-            component.FindProp(name, ref num);
-            component.GetPropVal(num, ref value);
+            component.GetPropVal(FindProp(name), ref value);
             return Convert.ToString(value);
         }
 
         public object Call(String method, params object[] args)
         {
-            int num = -1;
             object answer = null;
-            component.FindMethod(method, ref num);
-            component.CallAsFunc(num, ref answer, ref args);
+            component.CallAsFunc(FindMethod(method), ref answer, ref args);
             return answer;
         }
 
