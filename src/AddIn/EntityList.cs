@@ -132,7 +132,7 @@ namespace AddIn.SoapDLL {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.32990")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.vetrf.ru/schema/cdm/cerberus/enterprise")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.vetrf.ru/schema/cdm/cerberus/business-entity")]
     public class BusinessEntityList : EntityList {
         
         private System.Collections.Generic.List<BusinessEntity> businessEntityField;

@@ -90,6 +90,8 @@ namespace SoapDLL.Tests
             String log = Read("GetBusinessEntityList", "690100000002");
             Assert.Contains(">ИП Иванов Иван Иванович<", log);
             Assert.DoesNotContain("Северный", log);
+            Assert.Equal("http://api.vetrf.ru/schema/cdm/cerberus/business-entity",
+                XDocument.Parse(log).Descendants().Single(e => e.Name.LocalName == "businessEntity").Name.NamespaceName);
         }
 
         [Fact]
