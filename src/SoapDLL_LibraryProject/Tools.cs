@@ -177,7 +177,7 @@ namespace A
 
             getProductByTypeListRequest B_req = new getProductByTypeListRequest
             {
-                productType = (ProductType)ProductType,
+                productType = (ProductType)(ProductType - 1),
             };
 
             if (B_Config.h)

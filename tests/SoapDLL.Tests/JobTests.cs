@@ -53,7 +53,7 @@ namespace SoapDLL.Tests
         [Fact]
         public void GetProductByTypeList()
         {
-            String log = Read("GetProductByTypeList", 6d);
+            String log = Read("GetProductByTypeList", 7d);
             Assert.Contains(">Рыба свежая<", log);
             Assert.DoesNotContain(">Мясо<", log);
         }
