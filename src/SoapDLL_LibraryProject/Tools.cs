@@ -832,7 +832,8 @@ namespace A
                 };
             }
 
-            WriteObjectLog(B_listReq);
+            if (B_Config.h)
+                WriteObjectLog(B_listReq);
 
             try
             {

@@ -87,7 +87,8 @@ namespace SoapDLL.Tests
         public void LogRequestsWritesTheRequestTooWithoutTheApiKey()
         {
             host.Call("GetUnitList");
-            Assert.Single(Directory.GetFiles(host.LogFolder));
+            host.Call("GetRussianEnterpriseList", "мясокомбинат", JobTests.Moscow);
+            Assert.Equal(2, Directory.GetFiles(host.LogFolder).Length);
 
             host.Set("LogRequests", 1d);
             host.Call("GetUnitList");
