@@ -159,7 +159,7 @@ namespace A
                 CountCall(B_resp.GetType().ToString());
             }
 
-            catch (SoapException ex)
+            catch (Exception ex)
             {
                 WriteErrorLog(ex);
             }
@@ -191,7 +191,7 @@ namespace A
                 CountCall(B_resp.GetType().ToString());
             }
 
-            catch (SoapException ex)
+            catch (Exception ex)
             {
                 WriteErrorLog(ex);
             }
@@ -223,7 +223,7 @@ namespace A
                 CountCall(B_resp.GetType().ToString());
             }
 
-            catch (SoapException ex)
+            catch (Exception ex)
             {
                 WriteErrorLog(ex);
             }
@@ -389,7 +389,7 @@ namespace A
                     CollectErrors(B_appResp.application.errors);
                 }
             }
-            catch (SoapException ex)
+            catch (Exception ex)
             {
                 WriteErrorLog(ex);
             }
@@ -462,7 +462,7 @@ namespace A
                     CollectErrors(B_appResp.application.errors);
                 }
             }
-            catch (SoapException ex)
+            catch (Exception ex)
             {
                 WriteErrorLog(ex);
             }
@@ -665,10 +665,18 @@ namespace A
             if (B_Config.h)
                 WriteObjectLog(B_req);
 
-            getEnterpriseByGuidResponse B_resp = B_s.GetEnterpriseByGuid(B_req);
-            WriteObjectLog(B_resp);
-            CountCall(B_req.GetType().ToString());
-            CountCall(B_resp.GetType().ToString());
+            try
+            {
+                getEnterpriseByGuidResponse B_resp = B_s.GetEnterpriseByGuid(B_req);
+                WriteObjectLog(B_resp);
+                CountCall(B_req.GetType().ToString());
+                CountCall(B_resp.GetType().ToString());
+            }
+
+            catch (Exception ex)
+            {
+                WriteErrorLog(ex);
+            }
 
             return kx.la.aQ();
         }
@@ -788,7 +796,7 @@ namespace A
                 CountCall(B_resp.GetType().ToString());
             }
 
-            catch (SoapException ex)
+            catch (Exception ex)
             {
                 WriteErrorLog(ex);
             }
@@ -846,7 +854,7 @@ namespace A
                 Int32 B_count = B_listResp.enterpriseList.count;
             }
 
-            catch (SoapException ex)
+            catch (Exception ex)
             {
                 WriteErrorLog(ex);
             }
@@ -979,7 +987,7 @@ namespace A
                 CountCall(B_resp.GetType().ToString());
             }
 
-            catch (SoapException ex)
+            catch (Exception ex)
             {
                 WriteErrorLog(ex);
             }

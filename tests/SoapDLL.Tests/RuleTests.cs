@@ -67,12 +67,19 @@ namespace SoapDLL.Tests
         }
 
         [Fact]
-        public void AWrongApiKeyAnswersTheDefaultValueAndLogsTheFault()
+        public void WrongCredentialsAnswerTheDefaultValueAndLogTheFault()
         {
             var refused = new Host("wrong");
             Assert.Equal("ERROR", refused.Call("GetStockEntryList", JobTests.MeatPlant, 0d));
             Assert.Contains("Exception", Path.GetFileName(refused.Get("LogFile")));
             Assert.Contains("apiKey", refused.Log);
+
+            refused.Set("Password", "wrong");
+            Assert.Equal("OK", refused.Call("GetUnitList"));
+            Assert.Contains("WebException", Path.GetFileName(refused.Get("LogFile")));
+            Assert.Equal("ERROR", refused.Call("GetStockEntryList", JobTests.MeatPlant, 0d));
+            Assert.Equal("ERROR", refused.Call("ReceiveApplicationResult", Guid.NewGuid().ToString()));
+            Assert.Contains("WebException", Path.GetFileName(refused.Get("LogFile")));
         }
 
         [Fact]
@@ -81,6 +88,9 @@ namespace SoapDLL.Tests
             Assert.Equal("OK", host.Call("GetBusinessEntityByGuid", "66666666-0000-0000-0000-000000000099"));
             Assert.Contains("Exception", Path.GetFileName(host.Get("LogFile")));
             Assert.Contains("66666666-0000-0000-0000-000000000099", host.Log);
+
+            Assert.Equal("OK", host.Call("GetEnterpriseByGuid", "77777777-0000-0000-0000-000000000099"));
+            Assert.Contains("77777777-0000-0000-0000-000000000099", host.Log);
         }
 
         [Fact]
