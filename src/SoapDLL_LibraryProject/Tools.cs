@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
-using System.Web.Services.Protocols;
 using System.Windows.Forms;
 
 using AddIn.SoapDLL;
