@@ -44,7 +44,7 @@ namespace SoapDLL
         }
     }
 
-    // The component that 1C creates: it answers the host's AddIn interfaces and hands each call to A.D.
+    // The component that 1C creates: it answers the host's AddIn interfaces and hands each call to Tools.
     [ComVisible(true)]
     [ProgId("AddIn.SoapDLL")]
     public class AddInMethods : IInitDone, ILanguageExtender
@@ -69,13 +69,13 @@ namespace SoapDLL
 
         private static readonly int[] methodParams = { 0, 1, 1, 0, 1, 1, 1, 2, 1, 1, 1, 9, 6, 2, 4, 2, 2, 1, 1, 1, 1, 1, 1 };
 
-        private readonly A.B config;
-        private readonly A.D tools;
+        private readonly Config config;
+        private readonly Tools tools;
 
         public AddInMethods()
         {
-            config = new A.B();
-            tools = new A.D(config);
+            config = new Config();
+            tools = new Tools(config);
         }
 
         #region IInitDone
@@ -122,17 +122,17 @@ namespace SoapDLL
         {
             switch (propNum)
             {
-                case 0: propVal = config.D; break;
-                case 1: propVal = config.d; break;
-                case 2: propVal = config.e; break;
-                case 3: propVal = config.E; break;
-                case 4: propVal = config.F; break;
-                case 5: propVal = config.f; break;
-                case 6: propVal = config.G; break;
-                case 7: propVal = config.g; break;
-                case 8: propVal = config.H; break;
-                case 9: propVal = config.h ? 1 : 0; break;
-                case 10: propVal = config.I; break;
+                case 0: propVal = config.Login; break;
+                case 1: propVal = config.Password; break;
+                case 2: propVal = config.ServiceId; break;
+                case 3: propVal = config.IssuerId; break;
+                case 4: propVal = config.ApiKey; break;
+                case 5: propVal = config.Initiator; break;
+                case 6: propVal = config.VetLogin; break;
+                case 7: propVal = config.VetFio; break;
+                case 8: propVal = config.VetPost; break;
+                case 9: propVal = config.LogRequests ? 1 : 0; break;
+                case 10: propVal = config.LogFolder; break;
                 case 11: propVal = tools.fA; break;
                 case 12: propVal = tools.fa; break;
                 case 13: propVal = tools.fB; break;
@@ -145,17 +145,17 @@ namespace SoapDLL
             String value = Convert.ToString(propVal);
             switch (propNum)
             {
-                case 0: config.D = value; break;
-                case 1: config.d = value; break;
-                case 2: config.e = value; break;
-                case 3: config.E = value; break;
-                case 4: config.F = value; break;
-                case 5: config.f = value; break;
-                case 6: config.G = value; break;
-                case 7: config.g = value; break;
-                case 8: config.H = value; break;
-                case 9: config.h = Convert.ToInt32(propVal) != 0; break;
-                case 10: config.I = value; break;
+                case 0: config.Login = value; break;
+                case 1: config.Password = value; break;
+                case 2: config.ServiceId = value; break;
+                case 3: config.IssuerId = value; break;
+                case 4: config.ApiKey = value; break;
+                case 5: config.Initiator = value; break;
+                case 6: config.VetLogin = value; break;
+                case 7: config.VetFio = value; break;
+                case 8: config.VetPost = value; break;
+                case 9: config.LogRequests = Convert.ToInt32(propVal) != 0; break;
+                case 10: config.LogFolder = value; break;
             }
         }
 

@@ -11,14 +11,14 @@ using System.Windows.Forms;
 using AddIn.SoapDLL;
 using TransportType = AddIn.SoapDLL.TransportType;
 
-namespace A
+namespace SoapDLL
 {
     [Guid("987ED441-898E-40E5-AA34-D54EC11264AC")]
-    class D
+    class Tools
     {
         #region Internal fields (member vars)
 
-        B B_Config;
+        Config B_Config;
 
         public Dictionary<String, Int32> Fz;
 
@@ -32,7 +32,7 @@ namespace A
 
         #region Constructors
 
-        public D(B B_Obj) { B_Config = B_Obj; Fz = new Dictionary<string, int>(); }
+        public Tools(Config B_Obj) { B_Config = B_Obj; Fz = new Dictionary<string, int>(); }
 
         #endregion Constructors
 
@@ -41,7 +41,7 @@ namespace A
             String B_Log = B_Log_Log.GetType() + kx.la.aD() + DateTime.Now.Ticks + kx.la.ad();
             B_Log = B_Log.Replace(':', '_');
             B_Log = B_Log.Replace(' ', '_');
-            B_Log = B_Config.I + B_Log;
+            B_Log = B_Config.LogFolder + B_Log;
 
             return B_Log;
         }
@@ -136,7 +136,7 @@ namespace A
             ClearErrors();
 
             DictionaryServiceBindingQSService B_s = new DictionaryServiceBindingQSService();
-            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.Login, Password = B_Config.Password, };
             B_s.Credentials = NC;
 
             getUnitListRequest B_req = new getUnitListRequest
@@ -147,7 +147,7 @@ namespace A
                 },
             };
 
-            if (B_Config.h)
+            if (B_Config.LogRequests)
                 WriteObjectLog(B_req);
 
             try
@@ -171,7 +171,7 @@ namespace A
             ClearErrors();
 
             ProductServiceBindingQSService B_s = new ProductServiceBindingQSService();
-            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.Login, Password = B_Config.Password, };
             B_s.Credentials = NC;
 
             getProductByTypeListRequest B_req = new getProductByTypeListRequest
@@ -179,7 +179,7 @@ namespace A
                 productType = (ProductType)(ProductType - 1),
             };
 
-            if (B_Config.h)
+            if (B_Config.LogRequests)
                 WriteObjectLog(B_req);
 
             try
@@ -203,7 +203,7 @@ namespace A
             ClearErrors();
 
             ProductServiceBindingQSService B_s = new ProductServiceBindingQSService();
-            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.Login, Password = B_Config.Password, };
             B_s.Credentials = NC;
 
             getSubProductByProductListRequest B_req = new getSubProductByProductListRequest
@@ -211,7 +211,7 @@ namespace A
                 productGuid = ProductGUID,
             };
 
-            if (B_Config.h)
+            if (B_Config.LogRequests)
                 WriteObjectLog(B_req);
 
             try
@@ -235,7 +235,7 @@ namespace A
             ClearErrors();
 
             EnterpriseServiceBindingQSService B_s = new EnterpriseServiceBindingQSService();
-            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.Login, Password = B_Config.Password, };
             B_s.Credentials = NC;
 
             getBusinessEntityListRequest B_req = new getBusinessEntityListRequest
@@ -246,7 +246,7 @@ namespace A
                 },
             };
 
-            if (B_Config.h)
+            if (B_Config.LogRequests)
                 WriteObjectLog(B_req);
             try
             {
@@ -269,7 +269,7 @@ namespace A
             ClearErrors();
 
             IkarServiceBindingQSService B_s = new IkarServiceBindingQSService();
-            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.Login, Password = B_Config.Password, };
             B_s.Credentials = NC;
 
             getAllCountryListRequest B_req = new getAllCountryListRequest
@@ -280,7 +280,7 @@ namespace A
                 },
             };
 
-            if (B_Config.h)
+            if (B_Config.LogRequests)
                 WriteObjectLog(B_req);
             try
             {
@@ -303,7 +303,7 @@ namespace A
             ClearErrors();
 
             IkarServiceBindingQSService B_s = new IkarServiceBindingQSService();
-            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.Login, Password = B_Config.Password, };
             B_s.Credentials = NC;
 
             getRegionListByCountryRequest B_req = new getRegionListByCountryRequest
@@ -315,7 +315,7 @@ namespace A
                 },
             };
 
-            if (B_Config.h)
+            if (B_Config.LogRequests)
                 WriteObjectLog(B_req);
             try
             {
@@ -345,27 +345,27 @@ namespace A
         {
             ApplicationManagementServiceBindingQSService B_appServ = new ApplicationManagementServiceBindingQSService
             {
-                Credentials = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, },
+                Credentials = new NetworkCredential { UserName = B_Config.Login, Password = B_Config.Password, },
             };
 
             var B_appReq = new submitApplicationRequest();
             var B_app = new AddIn.SoapDLL.Application
             {
                 data =  B(o), // encodes the BA Request as XML
-                serviceId = B_Config.e,
+                serviceId = B_Config.ServiceId,
                 issueDate = DateTime.Now,
                 issueDateSpecified = true,
-                issuerId = B_Config.E,
+                issuerId = B_Config.IssuerId,
             };
 
             B_appReq.application = B_app;
-            B_appReq.apiKey = B_Config.F;
+            B_appReq.apiKey = B_Config.ApiKey;
 
-            if (B_Config.h)
+            if (B_Config.LogRequests)
             {
                 B_appReq.apiKey = null;
                 WriteObjectLog(B_appReq);
-                B_appReq.apiKey = B_Config.F;
+                B_appReq.apiKey = B_Config.ApiKey;
             }
 
             CountCall(o.GetType().ToString());
@@ -426,21 +426,21 @@ namespace A
         {
             var B_appServ = new ApplicationManagementServiceBindingQSService
             {
-                Credentials = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, },
+                Credentials = new NetworkCredential { UserName = B_Config.Login, Password = B_Config.Password, },
             };
 
             var B_appReq = new receiveApplicationResultRequest
             {
                 applicationId = applicationId,
-                issuerId = B_Config.E,
-                apiKey = B_Config.F,
+                issuerId = B_Config.IssuerId,
+                apiKey = B_Config.ApiKey,
             };
 
-            if (B_Config.h)
+            if (B_Config.LogRequests)
             {
                 B_appReq.apiKey = null;
                 WriteObjectLog(B_appReq);
-                B_appReq.apiKey = B_Config.F;
+                B_appReq.apiKey = B_Config.ApiKey;
             }
             var B_Resp = kx.la.aq(); // default return value
 
@@ -512,7 +512,7 @@ namespace A
 
             var B_BeForm = new ModifyBusinessEntityRequest
             {
-                initiator = new User { login = B_Config.f, },
+                initiator = new User { login = B_Config.Initiator, },
                 localTransactionId = Guid.NewGuid().ToString(),
             };
 
@@ -589,7 +589,7 @@ namespace A
 
             var B_EntReqForm = new ModifyEnterpriseRequest
             {
-                initiator = new User { login = B_Config.f, },
+                initiator = new User { login = B_Config.Initiator, },
                 localTransactionId = Guid.NewGuid().ToString(),
             };
 
@@ -653,7 +653,7 @@ namespace A
 
             EnterpriseServiceBindingQSService B_s = new EnterpriseServiceBindingQSService();
 
-            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.Login, Password = B_Config.Password, };
             B_s.Credentials = NC;
 
             getEnterpriseByGuidRequest B_req = new getEnterpriseByGuidRequest
@@ -661,7 +661,7 @@ namespace A
                 guid = entGUID,
             };
 
-            if (B_Config.h)
+            if (B_Config.LogRequests)
                 WriteObjectLog(B_req);
 
             try
@@ -686,7 +686,7 @@ namespace A
 
             var B_barGAOpForm = new ModifyActivityLocationsRequest
             {
-                initiator = new User { login = B_Config.f, },
+                initiator = new User { login = B_Config.Initiator, },
                 localTransactionId = Guid.NewGuid().ToString(),
             };
 
@@ -745,7 +745,7 @@ namespace A
             ClearErrors();
             var B_findVDFormReq = new getVetDocumentListRequest
             {
-                initiator = new User { login = B_Config.f, },
+                initiator = new User { login = B_Config.Initiator, },
                 localTransactionId = Guid.NewGuid().ToString(),
                 enterpriseGuid = G05,
                 listOptions = new ListOptions
@@ -776,7 +776,7 @@ namespace A
 
             EnterpriseServiceBindingQSService B_s = new EnterpriseServiceBindingQSService();
 
-            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.Login, Password = B_Config.Password, };
             B_s.Credentials = NC;
 
             getBusinessEntityByGuidRequest B_req = new getBusinessEntityByGuidRequest
@@ -784,7 +784,7 @@ namespace A
                 guid = G04,
             };
 
-            if (B_Config.h)
+            if (B_Config.LogRequests)
                 WriteObjectLog(B_req);
 
             try
@@ -811,8 +811,8 @@ namespace A
 
             var nc = new NetworkCredential
             {
-                UserName = B_Config.D,
-                Password = B_Config.d,
+                UserName = B_Config.Login,
+                Password = B_Config.Password,
             };
             B_srv.Credentials = nc;
 
@@ -839,7 +839,7 @@ namespace A
                 };
             }
 
-            if (B_Config.h)
+            if (B_Config.LogRequests)
                 WriteObjectLog(B_listReq);
 
             try
@@ -876,7 +876,7 @@ namespace A
 
                 MergeStockEntriesRequest B_mForm = new MergeStockEntriesRequest
                 {
-                    initiator = new User { login = B_Config.f, },
+                    initiator = new User { login = B_Config.Initiator, },
                     enterprise = new Enterprise
                     {
                         guid = G04,
@@ -953,7 +953,7 @@ namespace A
 
             EnterpriseServiceBindingQSService B_s = new EnterpriseServiceBindingQSService();
 
-            NetworkCredential NC = new NetworkCredential { UserName = B_Config.D, Password = B_Config.d, };
+            NetworkCredential NC = new NetworkCredential { UserName = B_Config.Login, Password = B_Config.Password, };
             B_s.Credentials = NC;
 
             getRussianEnterpriseListRequest B_req = new getRussianEnterpriseListRequest
@@ -975,7 +975,7 @@ namespace A
                 },
             };
 
-            if (B_Config.h)
+            if (B_Config.LogRequests)
                 WriteObjectLog(B_req);
 
             try
@@ -1000,7 +1000,7 @@ namespace A
 
             try
             {
-                B_retVal = global::SoapDLL.V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.InvokeMethod, null, o, B_val);
+                B_retVal = V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.InvokeMethod, null, o, B_val);
             }
             catch (Exception ex)
             {
@@ -1016,7 +1016,7 @@ namespace A
 
             try
             {
-                B_retVal = global::SoapDLL.V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, B_val);
+                B_retVal = V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, B_val);
             }
             catch (Exception ex)
             {
@@ -1032,7 +1032,7 @@ namespace A
 
             try
             {
-                B_retVal = global::SoapDLL.V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null).ToString().Trim();
+                B_retVal = V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null).ToString().Trim();
             }
             catch (Exception ex)
             {
@@ -1048,7 +1048,7 @@ namespace A
 
             try
             {
-                B_retVal = (DateTime)global::SoapDLL.V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null);
+                B_retVal = (DateTime)V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null);
             }
             catch (Exception ex)
             {
@@ -1064,7 +1064,7 @@ namespace A
 
             try
             {
-                B_retVal = (Int32)(Convert.ToDecimal(global::SoapDLL.V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null)));
+                B_retVal = (Int32)(Convert.ToDecimal(V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null)));
             }
             catch (Exception ex)
             {
@@ -1080,7 +1080,7 @@ namespace A
 
             try
             {
-                B_retVal = Convert.ToDecimal(global::SoapDLL.V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null));
+                B_retVal = Convert.ToDecimal(V7Context.V7Object.GetType().InvokeMember(B_objName, BindingFlags.GetProperty, null, o, null));
             }
             catch (Exception ex)
             {
@@ -1148,7 +1148,7 @@ namespace A
             ClearErrors();
             var B_IncCForm = new ProcessIncomingConsignmentRequest
             {
-                initiator = new User { login = B_Config.f, },
+                initiator = new User { login = B_Config.Initiator, },
                 localTransactionId = Guid.NewGuid().ToString(),
             };
 
@@ -1287,9 +1287,9 @@ namespace A
                     confirmedDateSpecified = true,
                     confirmedBy = new User
                     {
-                        login = B_Config.G,
-                        fio = B_Config.g,
-                        post = B_Config.H,
+                        login = B_Config.VetLogin,
+                        fio = B_Config.VetFio,
+                        post = B_Config.VetPost,
                     },
 
                     transportStorageType = (TransportationStorageType)B_StorageType,
@@ -1400,13 +1400,13 @@ namespace A
 
                     docInspection = new DeliveryInspection
                     {
-                        responsible = new User { login = B_Config.G, },
+                        responsible = new User { login = B_Config.VetLogin, },
                         result = DeliveryInspectionResult.CORRESPONDS,
                     },
 
                     vetInspection = new DeliveryInspection
                     {
-                        responsible = new User { login = B_Config.G, },
+                        responsible = new User { login = B_Config.VetLogin, },
                         result = DeliveryInspectionResult.CORRESPONDS,
                     },
 
@@ -1421,13 +1421,13 @@ namespace A
 
                     docInspection = new DeliveryInspection
                     {
-                        responsible = new User { login = B_Config.G, },
+                        responsible = new User { login = B_Config.VetLogin, },
                         result = DeliveryInspectionResult.CORRESPONDS,
                     },
 
                     vetInspection = new DeliveryInspection
                     {
-                        responsible = new User { login = B_Config.G, },
+                        responsible = new User { login = B_Config.VetLogin, },
                         result = DeliveryInspectionResult.CORRESPONDS,
                     },
 
@@ -1476,7 +1476,7 @@ namespace A
 
             var B_gseltReq = new getStockEntryListRequest
             {
-                initiator = new User { login = B_Config.f, },
+                initiator = new User { login = B_Config.Initiator, },
                 enterpriseGuid = G04,
                 listOptions = new ListOptions
                 {
@@ -1500,7 +1500,7 @@ namespace A
             ClearErrors();
             var B_GetStockEntryVersionListReq = new getStockEntryVersionListRequest
             {
-                initiator = new User { login = B_Config.f, },
+                initiator = new User { login = B_Config.Initiator, },
                 enterpriseGuid = G05,
                 guid = G08,
                 listOptions = new ListOptions
@@ -1615,7 +1615,7 @@ namespace A
 
                 var B_Req = new PrepareOutcomingConsignmentRequest
                 {
-                    initiator = new User { login = B_Config.f, },
+                    initiator = new User { login = B_Config.Initiator, },
                     localTransactionId = Guid.NewGuid().ToString(),
                 };
 
@@ -1737,7 +1737,7 @@ namespace A
                     confirmedDateSpecified = true,
                     confirmedBy = new User
                     {
-                        login = B_Config.G,
+                        login = B_Config.VetLogin,
                     },
 
                     transportInfo = new TransportInfo
@@ -1987,7 +1987,7 @@ namespace A
                             confirmedDateSpecified = true,
                             confirmedBy = new User
                             {
-                                login = B_Config.G,
+                                login = B_Config.VetLogin,
                             },
 
                             transportInfo = new TransportInfo
@@ -2078,7 +2078,7 @@ namespace A
 
                 var B_Req = new PrepareOutcomingConsignmentRequest
                 {
-                    initiator = new User { login = B_Config.f, },
+                    initiator = new User { login = B_Config.Initiator, },
                     localTransactionId = Guid.NewGuid().ToString(),
                 };
 
@@ -2182,7 +2182,7 @@ namespace A
 
                 var B_Form = new RegisterProductiveBatchRequest
                 {
-                    initiator = new User { login = B_Config.f, },
+                    initiator = new User { login = B_Config.Initiator, },
                     enterprise = new Enterprise
                     {
                         guid = B_vetDocEntG04,
@@ -2358,10 +2358,10 @@ namespace A
 
                 var B_Form = new ResolveDiscrepancyRequest
                 {
-                    initiator = new User { login = B_Config.f, },
+                    initiator = new User { login = B_Config.Initiator, },
                     enterprise = new Enterprise { guid = B_DiscEntG04, },
                     inventoryDate = B_InvSince,
-                    responsible = new User { login = B_Config.f, },
+                    responsible = new User { login = B_Config.Initiator, },
                     localTransactionId = Guid.NewGuid().ToString(),
                 };
 
