@@ -133,10 +133,10 @@ namespace SoapDLL
                 case 8: propVal = config.VetPost; break;
                 case 9: propVal = config.LogRequests ? 1 : 0; break;
                 case 10: propVal = config.LogFolder; break;
-                case 11: propVal = tools.fA; break;
-                case 12: propVal = tools.fa; break;
-                case 13: propVal = tools.fB; break;
-                case 14: propVal = tools.Fy; break;
+                case 11: propVal = tools.Status; break;
+                case 12: propVal = tools.Errors; break;
+                case 13: propVal = tools.ApplicationId; break;
+                case 14: propVal = tools.LogFile; break;
             }
         }
 
@@ -229,7 +229,7 @@ namespace SoapDLL
                 case 9: return tools.f(s(0));
                 case 10:
                     int count;
-                    return tools.Fz.TryGetValue(s(0), out count) ? count : 0;
+                    return tools.CallCounts.TryGetValue(s(0), out count) ? count : 0;
                 case 11: return tools.A(s(0), s(1), s(2), s(3), s(4), s(5), s(6), s(7), s(8));
                 case 12: return tools.A(s(0), s(1), s(2), s(3), s(4), s(5));
                 case 13: return tools.A(s(0), s(1));

@@ -20,19 +20,19 @@ namespace SoapDLL
 
         Config B_Config;
 
-        public Dictionary<String, Int32> Fz;
+        public Dictionary<String, Int32> CallCounts;
 
-        public String Fy = kx.la.ac();
+        public String LogFile = kx.la.ac();
 
-        public String fA;
-        public String fa;
-        public String fB;
+        public String Status;
+        public String Errors;
+        public String ApplicationId;
 
         #endregion Internal fields (member vars)
 
         #region Constructors
 
-        public Tools(Config B_Obj) { B_Config = B_Obj; Fz = new Dictionary<string, int>(); }
+        public Tools(Config B_Obj) { B_Config = B_Obj; CallCounts = new Dictionary<string, int>(); }
 
         #endregion Constructors
 
@@ -53,8 +53,8 @@ namespace SoapDLL
             TextWriter B_o = null;
             try
             {
-                Fy = GetLogFileName(B_Err__);
-                B_o = new StreamWriter(Fy);
+                LogFile = GetLogFileName(B_Err__);
+                B_o = new StreamWriter(LogFile);
                 B_o.WriteLine(B_Err__.ToString());
                 B_o.WriteLine(kx.la.aE());
                 B_o.WriteLine(B_Err__.Message);
@@ -77,12 +77,12 @@ namespace SoapDLL
         private void WriteObjectLog(Object B_Err_)
         {
             if (B_Err_ == null) return;
-            Fy = GetLogFileName(B_Err_);
+            LogFile = GetLogFileName(B_Err_);
 
             TextWriter B_o = null;
             try
             {
-                B_o = new StreamWriter(Fy);
+                B_o = new StreamWriter(LogFile);
 
                 XmlSerializer s = new XmlSerializer(B_Err_.GetType());
                 s.Serialize(B_o, B_Err_);
@@ -380,10 +380,10 @@ namespace SoapDLL
                 CountCall(B_appResp.GetType().ToString());
                 B_Resp = B_appResp.application.status.ToString();
 
-                fB = B_appResp.application.applicationId;
-                fA = B_appResp.application.status.ToString();
+                ApplicationId = B_appResp.application.applicationId;
+                Status = B_appResp.application.status.ToString();
 
-                if (fA == kx.la.aR())
+                if (Status == kx.la.aR())
                 {
                     CollectErrors(B_appResp.application.errors);
                 }
@@ -407,13 +407,13 @@ namespace SoapDLL
         private void CountCall(String s)
         {
             String B_s = s.Substring(s.LastIndexOf('.') + 1);
-            if (!Fz.ContainsKey(B_s))
+            if (!CallCounts.ContainsKey(B_s))
             {
-                Fz.Add(B_s, 1);
+                CallCounts.Add(B_s, 1);
             }
             else
             {
-                Fz[B_s]++;
+                CallCounts[B_s]++;
             }
         }
 
@@ -452,11 +452,11 @@ namespace SoapDLL
                 CountCall(B_appResp.GetType().ToString());
                 B_Resp = B_appResp.application.status.ToString();
 
-                fB = B_appResp.application.applicationId;
-                fA = B_appResp.application.status.ToString();
+                ApplicationId = B_appResp.application.applicationId;
+                Status = B_appResp.application.status.ToString();
 
-                // collects the error messages into fa
-                if (fA == kx.la.aR())
+                // collects the error messages into Errors
+                if (Status == kx.la.aR())
                 {
                     CollectErrors(B_appResp.application.errors);
                 }
@@ -485,7 +485,7 @@ namespace SoapDLL
                 WriteErrorLog(ex);  // writes to log
             }
 
-            fa = B_StrB.ToString();
+            Errors = B_StrB.ToString();
         }
 
         public String c(String aguId)
@@ -726,7 +726,7 @@ namespace SoapDLL
         /// </summary>
         private void ClearErrors()
         {
-            fa = kx.la.ac();
+            Errors = kx.la.ac();
         }
 
         #endregion Common Transaction functions
