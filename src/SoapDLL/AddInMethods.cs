@@ -217,31 +217,31 @@ namespace SoapDLL
 
             switch (methodNum)
             {
-                case 0: return tools.A();
-                case 1: return tools.A(n(0));
-                case 2: return tools.A(s(0));
-                case 3: return tools.a();
-                case 4: return tools.B(s(0));
-                case 5: return tools.a(s(0));
-                case 6: return tools.F(s(0));
-                case 7: return tools.a(s(0), s(1));
-                case 8: return tools.d(s(0));
-                case 9: return tools.f(s(0));
+                case 0: return tools.GetUnitList();
+                case 1: return tools.GetProductByTypeList(n(0));
+                case 2: return tools.GetSubProductByProductList(s(0));
+                case 3: return tools.GetAllCountryList();
+                case 4: return tools.GetRegionListByCountry(s(0));
+                case 5: return tools.GetBusinessEntityList(s(0));
+                case 6: return tools.GetBusinessEntityByGuid(s(0));
+                case 7: return tools.GetRussianEnterpriseList(s(0), s(1));
+                case 8: return tools.GetEnterpriseByGuid(s(0));
+                case 9: return tools.ReceiveApplicationResult(s(0));
                 case 10:
                     int count;
                     return tools.CallCounts.TryGetValue(s(0), out count) ? count : 0;
-                case 11: return tools.A(s(0), s(1), s(2), s(3), s(4), s(5), s(6), s(7), s(8));
-                case 12: return tools.A(s(0), s(1), s(2), s(3), s(4), s(5));
-                case 13: return tools.A(s(0), s(1));
-                case 14: return tools.A(s(0), n(1), n(2), n(3));
-                case 15: return tools.A(s(0), n(1));
-                case 16: return tools.b(s(0), s(1));
-                case 17: return tools.C(p[0]);
-                case 18: return tools.c(p[0]);
-                case 19: return tools.ld(p[0]);
-                case 20: return tools.d(p[0]);
-                case 21: return tools.E(p[0]);
-                case 22: return tools.e(p[0]);
+                case 11: return tools.ModifyBusinessEntity(s(0), s(1), s(2), s(3), s(4), s(5), s(6), s(7), s(8));
+                case 12: return tools.ModifyEnterprise(s(0), s(1), s(2), s(3), s(4), s(5));
+                case 13: return tools.ModifyActivityLocations(s(0), s(1));
+                case 14: return tools.GetVetDocumentList(s(0), n(1), n(2), n(3));
+                case 15: return tools.GetStockEntryList(s(0), n(1));
+                case 16: return tools.GetStockEntryVersionList(s(0), s(1));
+                case 17: return tools.MergeStockEntries(p[0]);
+                case 18: return tools.ProcessIncomingConsignment(p[0]);
+                case 19: return tools.PrepareOutcomingConsignment(p[0]);
+                case 20: return tools.PrepareOutcomingConsignments(p[0]);
+                case 21: return tools.RegisterProductiveBatch(p[0]);
+                case 22: return tools.ResolveDiscrepancy(p[0]);
             }
 
             return null;

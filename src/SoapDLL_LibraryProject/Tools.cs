@@ -98,7 +98,7 @@ namespace SoapDLL
             }
         }
 
-        public static XmlElement B(Object o)
+        public static XmlElement ToXmlElement(Object o)
         {
             XmlDocument B_doc = new XmlDocument();
             using (XmlWriter B_writer = B_doc.CreateNavigator().AppendChild())
@@ -131,7 +131,7 @@ namespace SoapDLL
 
 
         #region Read Requests
-        internal String A()
+        internal String GetUnitList()
         {
             ClearErrors();
 
@@ -166,7 +166,7 @@ namespace SoapDLL
             return kx.la.aQ();
         }
 
-        internal String A(int ProductType)
+        internal String GetProductByTypeList(int ProductType)
         {
             ClearErrors();
 
@@ -198,7 +198,7 @@ namespace SoapDLL
             return kx.la.aQ();
         }
 
-        internal String A(String ProductGUID)
+        internal String GetSubProductByProductList(String ProductGUID)
         {
             ClearErrors();
 
@@ -230,7 +230,7 @@ namespace SoapDLL
             return kx.la.aQ();
         }
 
-        internal String a(String G04INN)
+        internal String GetBusinessEntityList(String inn)
         {
             ClearErrors();
 
@@ -242,7 +242,7 @@ namespace SoapDLL
             {
                 businessEntity = new BusinessEntity
                 {
-                    inn = G04INN,
+                    inn = inn,
                 },
             };
 
@@ -264,7 +264,7 @@ namespace SoapDLL
             return kx.la.aQ();
         }
 
-        internal String a()
+        internal String GetAllCountryList()
         {
             ClearErrors();
 
@@ -298,7 +298,7 @@ namespace SoapDLL
             return kx.la.aQ();
         }
 
-        internal String B(String CountryGUID)
+        internal String GetRegionListByCountry(String CountryGUID)
         {
             ClearErrors();
 
@@ -351,7 +351,7 @@ namespace SoapDLL
             var B_appReq = new submitApplicationRequest();
             var B_app = new AddIn.SoapDLL.Application
             {
-                data =  B(o), // encodes the BA Request as XML
+                data =  ToXmlElement(o), // encodes the BA Request as XML
                 serviceId = B_Config.ServiceId,
                 issueDate = DateTime.Now,
                 issueDateSpecified = true,
@@ -488,15 +488,15 @@ namespace SoapDLL
             Errors = B_StrB.ToString();
         }
 
-        public String c(String aguId)
+        public String c(String applicationId)
         {
             ClearErrors();
-            String result = ReceiveResult(aguId);
+            String result = ReceiveResult(applicationId);
 
             return result;
         }
 
-        public String A(
+        public String ModifyBusinessEntity(
             String name,
             String fullName,
             String inn,
@@ -568,15 +568,15 @@ namespace SoapDLL
             return Submit(B_BeForm);
         }
 
-        public String ld(String aguId)
+        public String ld(String applicationId)
         {
             ClearErrors();
-            String result = ReceiveResult(aguId);
+            String result = ReceiveResult(applicationId);
 
             return result;
         }
 
-        public String A(
+        public String ModifyEnterprise(
             String entName,
             String address,
             String countryGUID,
@@ -647,7 +647,7 @@ namespace SoapDLL
             return Submit(B_EntReqForm);
         }
 
-        public String d(String entGUID)
+        public String GetEnterpriseByGuid(String entGUID)
         {
             ClearErrors();
 
@@ -680,7 +680,7 @@ namespace SoapDLL
             return kx.la.aQ();
         }
 
-        public String A(String entOwnerGUID, String entGUID)
+        public String ModifyActivityLocations(String entOwnerGUID, String entGUID)
         {
             ClearErrors();
 
@@ -715,10 +715,10 @@ namespace SoapDLL
             return Submit(B_barGAOpForm);
         }
 
-        public String E(String G08)
+        public String E(String applicationId)
         {
             ClearErrors();
-            return ReceiveResult(G08);
+            return ReceiveResult(applicationId);
         }
 
         /// <summary>
@@ -733,44 +733,44 @@ namespace SoapDLL
 
         #region Fetch information about sent transaction
 
-        public String e(String aguId)
+        public String e(String applicationId)
         {
-            return ReceiveResult(aguId);
+            return ReceiveResult(applicationId);
         }
         #endregion
 
         #region vet requests
-        internal String A(string G05, int fc, int fd, int H)
+        internal String GetVetDocumentList(string enterpriseGuid, int vetDocumentType, int vetDocumentStatus, int offset)
         {
             ClearErrors();
             var B_findVDFormReq = new getVetDocumentListRequest
             {
                 initiator = new User { login = B_Config.Initiator, },
                 localTransactionId = Guid.NewGuid().ToString(),
-                enterpriseGuid = G05,
+                enterpriseGuid = enterpriseGuid,
                 listOptions = new ListOptions
                 {
                     count = kx.la.ap(),
-                    offset = H.ToString(),
+                    offset = offset.ToString(),
                 },
             };
 
-            if (fc > 0)
+            if (vetDocumentType > 0)
             {
-                B_findVDFormReq.vetDocumentType = (VetDocumentType)(fc - 1);
+                B_findVDFormReq.vetDocumentType = (VetDocumentType)(vetDocumentType - 1);
                 B_findVDFormReq.vetDocumentTypeSpecified = true;
             }
 
-            if (fd > 0)
+            if (vetDocumentStatus > 0)
             {
                 B_findVDFormReq.vetDocumentStatusSpecified = true;
-                B_findVDFormReq.vetDocumentStatus = (VetDocumentStatus)(fd - 1);
+                B_findVDFormReq.vetDocumentStatus = (VetDocumentStatus)(vetDocumentStatus - 1);
             }
 
             return Submit(B_findVDFormReq);
         }
 
-        internal String F(String G04)
+        internal String GetBusinessEntityByGuid(String guid)
         {
             ClearErrors();
 
@@ -781,7 +781,7 @@ namespace SoapDLL
 
             getBusinessEntityByGuidRequest B_req = new getBusinessEntityByGuidRequest
             {
-                guid = G04,
+                guid = guid,
             };
 
             if (B_Config.LogRequests)
@@ -803,7 +803,7 @@ namespace SoapDLL
             return kx.la.aQ();
         }
 
-        public String a(String brName, String regionGuid)
+        public String GetRussianEnterpriseList(String brName, String regionGuid)
         {
             ClearErrors();
 
@@ -861,7 +861,7 @@ namespace SoapDLL
             return kx.la.aQ();
         }
 
-        internal String C(Object B_Zayavka)
+        internal String MergeStockEntries(Object B_Zayavka)
         {
             String B_Resp = kx.la.aq();
 
@@ -935,16 +935,16 @@ namespace SoapDLL
             return B_Resp;
         }
 
-        public String f(String aguId)
+        public String ReceiveApplicationResult(String applicationId)
         {
             ClearErrors();
 
-            if (aguId == kx.la.ac())
+            if (applicationId == kx.la.ac())
             {
                 MessageBox.Show(kx.la.az());
                 return kx.la.aq();
             }
-            return ReceiveResult(aguId);
+            return ReceiveResult(applicationId);
         }
 
         public String B(String brName, String regionGuid)
@@ -1143,7 +1143,7 @@ namespace SoapDLL
             return B_retVal;
         }
 
-        public String c(Object B_Zayavka)
+        public String ProcessIncomingConsignment(Object B_Zayavka)
         {
             ClearErrors();
             var B_IncCForm = new ProcessIncomingConsignmentRequest
@@ -1229,14 +1229,14 @@ namespace SoapDLL
                 dateOfProduction = new GoodsDate
                 {
                     informalDate = B_ProdDateStr,
-                    firstDate = A(B_ProductionDate),
-                    secondDate = A(B_ProductionDate2),
+                    firstDate = ToComplexDate(B_ProductionDate),
+                    secondDate = ToComplexDate(B_ProductionDate2),
                 },
                 expiryDate = new GoodsDate
                 {
                     informalDate = B_ExpDateStr,
-                    firstDate = A(B_ExpiryDate),
-                    secondDate = A(B_ExpiryDate2),
+                    firstDate = ToComplexDate(B_ExpiryDate),
+                    secondDate = ToComplexDate(B_ExpiryDate2),
                 },
                 perishable = false,
                 perishableSpecified = true,
@@ -1340,14 +1340,14 @@ namespace SoapDLL
                         dateOfProduction = new GoodsDate
                         {
                             informalDate = B_ProdDateStr,
-                            firstDate = A(B_ProductionDate),
-                            secondDate = A(B_ProductionDate2),
+                            firstDate = ToComplexDate(B_ProductionDate),
+                            secondDate = ToComplexDate(B_ProductionDate2),
                         },
                         expiryDate = new GoodsDate
                         {
                             informalDate = B_ExpDateStr,
-                            firstDate = A(B_ExpiryDate),
-                            secondDate = A(B_ExpiryDate2),
+                            firstDate = ToComplexDate(B_ExpiryDate),
+                            secondDate = ToComplexDate(B_ExpiryDate2),
                         },
                         perishableSpecified = true,
                         perishable = false,
@@ -1470,18 +1470,18 @@ namespace SoapDLL
             return Submit(B_IncCForm);
         }
 
-        public String A(String G04, int B_mode)
+        public String GetStockEntryList(String enterpriseGuid, int offset)
         {
             ClearErrors();
 
             var B_gseltReq = new getStockEntryListRequest
             {
                 initiator = new User { login = B_Config.Initiator, },
-                enterpriseGuid = G04,
+                enterpriseGuid = enterpriseGuid,
                 listOptions = new ListOptions
                 {
                     count = kx.la.ap(),
-                    offset = B_mode.ToString(),
+                    offset = offset.ToString(),
                 },
             };
 
@@ -1490,19 +1490,19 @@ namespace SoapDLL
             return Submit(B_gseltReq);
         }
 
-        public String G(String aguId)
+        public String G(String applicationId)
         {
-            return ReceiveResult(aguId);
+            return ReceiveResult(applicationId);
         }
 
-        public String b(String G08, String G05)
+        public String GetStockEntryVersionList(String stockEntryGuid, String enterpriseGuid)
         {
             ClearErrors();
             var B_GetStockEntryVersionListReq = new getStockEntryVersionListRequest
             {
                 initiator = new User { login = B_Config.Initiator, },
-                enterpriseGuid = G05,
-                guid = G08,
+                enterpriseGuid = enterpriseGuid,
+                guid = stockEntryGuid,
                 listOptions = new ListOptions
                 {
                     count = kx.la.ap(),
@@ -1514,41 +1514,41 @@ namespace SoapDLL
             return Submit(B_GetStockEntryVersionListReq);
         }
 
-        public String g(String aguId)
+        public String g(String applicationId)
         {
-            return ReceiveResult(aguId);
+            return ReceiveResult(applicationId);
         }
 
-        public String H(String bAppTimestamp)
+        public String H(String applicationId)
         {
             ClearErrors();
 
-            if (bAppTimestamp == kx.la.ac())
+            if (applicationId == kx.la.ac())
             {
                 MessageBox.Show(kx.la.az());
                 return kx.la.aq();
             }
 
-            return ReceiveResult(bAppTimestamp);
+            return ReceiveResult(applicationId);
         }
 
-        public String h(String aguId)
+        public String h(String applicationId)
         {
             ClearErrors();
 
-            if (aguId == kx.la.ac())
+            if (applicationId == kx.la.ac())
             {
                 MessageBox.Show(kx.la.az());
                 return kx.la.aq();
             }
 
-            return ReceiveResult(aguId);
+            return ReceiveResult(applicationId);
         }
 
         /// <summary>
         /// Не трогать. Заменить нельзя!
         /// </summary>
-        internal String ld(Object B_Zayavka)
+        internal String PrepareOutcomingConsignment(Object B_Zayavka)
         {
             String B_Resp = kx.la.aq();
             Object ob = null,
@@ -1655,14 +1655,14 @@ namespace SoapDLL
                     dateOfProduction = new GoodsDate
                         {
                             informalDate = B_P1Ser,
-                            firstDate = A(B_ProdDate1),
-                            secondDate = A(B_ProdDate2),
+                            firstDate = ToComplexDate(B_ProdDate1),
+                            secondDate = ToComplexDate(B_ProdDate2),
                         },
                     expiryDate = new GoodsDate
                         {
                             informalDate = B_ProdDate3,
-                            firstDate = A(B_ValidDate1),
-                            secondDate = A(B_ValidDate2),
+                            firstDate = ToComplexDate(B_ValidDate1),
+                            secondDate = ToComplexDate(B_ValidDate2),
                         },
                     perishable = false,
                     perishableSpecified = true,
@@ -1785,14 +1785,14 @@ namespace SoapDLL
                         dateOfProduction = new GoodsDate
                         {
                             informalDate = B_P1Ser,
-                            firstDate = A(B_ProdDate1),
-                            secondDate = A(B_ProdDate2),
+                            firstDate = ToComplexDate(B_ProdDate1),
+                            secondDate = ToComplexDate(B_ProdDate2),
                         },
                         expiryDate = new GoodsDate
                         {
                             informalDate = B_ProdDate3,
-                            firstDate = A(B_ValidDate1),
-                            secondDate = A(B_ValidDate2),
+                            firstDate = ToComplexDate(B_ValidDate1),
+                            secondDate = ToComplexDate(B_ValidDate2),
                         },
                         perishableSpecified = true,
                         perishable = false,
@@ -1840,7 +1840,7 @@ namespace SoapDLL
             return B_Resp;
         }
 
-        internal String d(Object B_Zayavka)
+        internal String PrepareOutcomingConsignments(Object B_Zayavka)
         {
             String B_Resp = kx.la.aq();
             Object ob = null,
@@ -1941,14 +1941,14 @@ namespace SoapDLL
                             dateOfProduction = new GoodsDate
                             {
                                 informalDate = B_P1Ser,
-                                firstDate = A(B_ProdDate1),
-                                secondDate = A(B_ProdDate2),
+                                firstDate = ToComplexDate(B_ProdDate1),
+                                secondDate = ToComplexDate(B_ProdDate2),
                             },
                             expiryDate = new GoodsDate
                             {
                                 informalDate = B_ProdDate3,
-                                firstDate = A(B_ValidDate1),
-                                secondDate = A(B_ValidDate2),
+                                firstDate = ToComplexDate(B_ValidDate1),
+                                secondDate = ToComplexDate(B_ValidDate2),
                             },
                             perishable = false,
                             perishableSpecified = true,
@@ -2035,14 +2035,14 @@ namespace SoapDLL
                                 dateOfProduction = new GoodsDate
                                 {
                                     informalDate = B_P1Ser,
-                                    firstDate = A(B_ProdDate1),
-                                    secondDate = A(B_ProdDate2),
+                                    firstDate = ToComplexDate(B_ProdDate1),
+                                    secondDate = ToComplexDate(B_ProdDate2),
                                 },
                                 expiryDate = new GoodsDate
                                 {
                                     informalDate = B_ProdDate3,
-                                    firstDate = A(B_ValidDate1),
-                                    secondDate = A(B_ValidDate2),
+                                    firstDate = ToComplexDate(B_ValidDate1),
+                                    secondDate = ToComplexDate(B_ValidDate2),
                                 },
                                 perishableSpecified = true,
                                 perishable = false,
@@ -2144,7 +2144,7 @@ namespace SoapDLL
             return B_Resp;
         }
 
-        internal ComplexDate A(DateTime date)
+        internal ComplexDate ToComplexDate(DateTime date)
         {
             var dt = new ComplexDate
             {
@@ -2163,7 +2163,7 @@ namespace SoapDLL
             return dt;
         }
 
-        internal String E(Object B_Zayavka)
+        internal String RegisterProductiveBatch(Object B_Zayavka)
         {
             String B_Resp = kx.la.aq();
             Object ob = null;
@@ -2255,13 +2255,13 @@ namespace SoapDLL
 
                                 dateOfProduction = new GoodsDate
                                 {
-                                    firstDate = A(B_ProductionDate),
-                                    secondDate = A(B_ProductionDate2),
+                                    firstDate = ToComplexDate(B_ProductionDate),
+                                    secondDate = ToComplexDate(B_ProductionDate2),
                                 },
                                 expiryDate = new GoodsDate
                                 {
-                                    firstDate = A(B_ExpiryDate),
-                                    secondDate = A(B_ExpiryDate2),
+                                    firstDate = ToComplexDate(B_ExpiryDate),
+                                    secondDate = ToComplexDate(B_ExpiryDate2),
                                 },
 
                                 perishableSpecified = true,
@@ -2328,20 +2328,20 @@ namespace SoapDLL
             return B_Resp;
         }
 
-        public String I(String bAppTimestamp)
+        public String I(String applicationId)
         {
             ClearErrors();
 
-            if (bAppTimestamp == kx.la.ac())
+            if (applicationId == kx.la.ac())
             {
                 MessageBox.Show(kx.la.az());
                 return kx.la.aq();
             }
 
-            return ReceiveResult(bAppTimestamp);
+            return ReceiveResult(applicationId);
         }
 
-        internal String e(Object B_Zayavka)
+        internal String ResolveDiscrepancy(Object B_Zayavka)
         {
             String B_Resp = kx.la.aq();
             Object ob = null;
@@ -2425,13 +2425,13 @@ namespace SoapDLL
                                 packingAmount = B_PackAmount,
                                 dateOfProduction = new GoodsDate
                                 {
-                                    firstDate = A(B_ProductionDate),
-                                    secondDate = A(B_ProductionDate2),
+                                    firstDate = ToComplexDate(B_ProductionDate),
+                                    secondDate = ToComplexDate(B_ProductionDate2),
                                 },
                                 expiryDate = new GoodsDate
                                 {
-                                    firstDate = A(B_ExpiryDate),
-                                    secondDate = A(B_ExpiryDate2),
+                                    firstDate = ToComplexDate(B_ExpiryDate),
+                                    secondDate = ToComplexDate(B_ExpiryDate2),
                                 },
                                 perishableSpecified = true,
                                 perishable = B_PerType > 0,
@@ -2488,17 +2488,17 @@ namespace SoapDLL
             return B_Resp;
         }
 
-        public String i(String ResDisc)
+        public String i(String applicationId)
         {
             ClearErrors();
 
-            if (ResDisc == kx.la.ac())
+            if (applicationId == kx.la.ac())
             {
                 MessageBox.Show(kx.la.az());
                 return kx.la.aq();
             }
 
-            return ReceiveResult(ResDisc);
+            return ReceiveResult(applicationId);
         }
         #endregion vet requests
     }
