@@ -36,9 +36,9 @@ namespace SoapDLL
 
         #endregion Constructors
 
-        private String GetLogFileName(Object B_Log_Log)
+        private String GetLogFileName(Object o)
         {
-            String B_Log = B_Log_Log.GetType() + kx.la.aD() + DateTime.Now.Ticks + kx.la.ad();
+            String B_Log = o.GetType() + kx.la.aD() + DateTime.Now.Ticks + kx.la.ad();
             B_Log = B_Log.Replace(':', '_');
             B_Log = B_Log.Replace(' ', '_');
             B_Log = B_Config.LogFolder + B_Log;
@@ -46,20 +46,20 @@ namespace SoapDLL
             return B_Log;
         }
 
-        private void WriteErrorLog(Exception B_Err__)
+        private void WriteErrorLog(Exception B_Err)
         {
-            if (B_Err__ == null) return;
+            if (B_Err == null) return;
 
             TextWriter B_o = null;
             try
             {
-                LogFile = GetLogFileName(B_Err__);
+                LogFile = GetLogFileName(B_Err);
                 B_o = new StreamWriter(LogFile);
-                B_o.WriteLine(B_Err__.ToString());
+                B_o.WriteLine(B_Err.ToString());
                 B_o.WriteLine(kx.la.aE());
-                B_o.WriteLine(B_Err__.Message);
+                B_o.WriteLine(B_Err.Message);
                 B_o.WriteLine(kx.la.aE());
-                B_o.WriteLine(B_Err__.StackTrace);
+                B_o.WriteLine(B_Err.StackTrace);
                 B_o.WriteLine(kx.la.aE());
                 B_o.WriteLine(kx.la.aE());
             }
@@ -74,18 +74,18 @@ namespace SoapDLL
             }
         }
 
-        private void WriteObjectLog(Object B_Err_)
+        private void WriteObjectLog(Object o)
         {
-            if (B_Err_ == null) return;
-            LogFile = GetLogFileName(B_Err_);
+            if (o == null) return;
+            LogFile = GetLogFileName(o);
 
             TextWriter B_o = null;
             try
             {
                 B_o = new StreamWriter(LogFile);
 
-                XmlSerializer s = new XmlSerializer(B_Err_.GetType());
-                s.Serialize(B_o, B_Err_);
+                XmlSerializer s = new XmlSerializer(o.GetType());
+                s.Serialize(B_o, o);
             }
             catch (Exception ex)
             {
@@ -868,7 +868,7 @@ namespace SoapDLL
             try
             {
                 ClearErrors();
-                String G04 = GetRefValue(B_Zayavka, kx.la.aU());
+                String B_EnterpriseGuid = GetRefValue(B_Zayavka, kx.la.aU());
 
                 GetDate(B_Zayavka, kx.la.au());
 
@@ -879,20 +879,20 @@ namespace SoapDLL
                     initiator = new User { login = B_Config.Initiator, },
                     enterprise = new Enterprise
                     {
-                        guid = G04,
+                        guid = B_EnterpriseGuid,
                     },
                     localTransactionId = Guid.NewGuid().ToString(),
                 };
                 MergeStockEntriesOperation B_opf = new MergeStockEntriesOperation();
 
-                Int32 fh = 0;
+                Int32 B_rowCount = 0;
                 var B_count = InvokeMethod(B_Zayavka, kx.la.av(), null);
                 if (B_count.Equals(1d))
                 {
                     var B_val = InvokeMethod(B_Zayavka, kx.la.aW(), null);
                     while (B_val.Equals(1d))
                     {
-                        fh++;
+                        B_rowCount++;
                         var B_ProdItem = GetProperty(B_Zayavka, kx.la.aw(), null);
                         String B_P1GUID = GetRefValue(B_ProdItem, kx.la.aX());
                         String B_SPGUID = GetRefValue(B_ProdItem, kx.la.ax());
@@ -1152,14 +1152,14 @@ namespace SoapDLL
                 localTransactionId = Guid.NewGuid().ToString(),
             };
 
-            Int32 B_ProductType = GetInt(B_Zayavka, kx.la.BC()) - 1;
+            Int32 B_CertificateKind = GetInt(B_Zayavka, kx.la.BC()) - 1;
 
-            var B_ProducerG04 = GetRefValue(B_Zayavka, kx.la.Bc());
-            var B_ProductG04 = GetRefValue(B_Zayavka, kx.la.BD());
-            var B_CurrentOwnerG04 = GetRefValue(B_Zayavka, kx.la.Bd());
-            var B_NewOwnerG04 = GetRefValue(B_Zayavka, kx.la.BE());
-            var B_VetMechG04 = GetRefValue(B_Zayavka, kx.la.Be());
-            var B_InitiatorG04 = GetRefValue(B_Zayavka, kx.la.BF());
+            var B_ConsignorGuid = GetRefValue(B_Zayavka, kx.la.Bc());
+            var B_ConsignorEnterpriseGuid = GetRefValue(B_Zayavka, kx.la.BD());
+            var B_ConsigneeGuid = GetRefValue(B_Zayavka, kx.la.Bd());
+            var B_ConsigneeEnterpriseGuid = GetRefValue(B_Zayavka, kx.la.BE());
+            var B_ProducerGuid = GetRefValue(B_Zayavka, kx.la.Be());
+            var B_BrokerGuid = GetRefValue(B_Zayavka, kx.la.BF());
             var B_P1GUID = GetRefValue(B_Zayavka, kx.la.aX());
             var B_SPGUID = GetRefValue(B_Zayavka, kx.la.ax());
             String B_ProdName = GetString(B_Zayavka, kx.la.aY());
@@ -1186,7 +1186,7 @@ namespace SoapDLL
             var B_ProdDateStr = GetString(B_Zayavka, kx.la.BO());
             var B_ExpDateStr = GetString(B_Zayavka, kx.la.Bo());
             var B_VetDocUuid = GetString(B_Zayavka, kx.la.Bb());
-            var B_P1TypeG04 = GetRefValue(B_Zayavka, kx.la.BP());
+            var B_PackType = GetRefValue(B_Zayavka, kx.la.BP());
             var B_UnitType = GetRefAltValue(B_Zayavka, kx.la.Bp());
 
             object ob = GetProperty(B_Zayavka, kx.la.aX(), null);
@@ -1199,13 +1199,13 @@ namespace SoapDLL
                 deliveryDateSpecified = true,
                 consignor = new BusinessMember
                 {
-                    businessEntity = new BusinessEntity { guid = B_ProducerG04, },
-                    enterprise = new Enterprise { guid = B_ProductG04, },
+                    businessEntity = new BusinessEntity { guid = B_ConsignorGuid, },
+                    enterprise = new Enterprise { guid = B_ConsignorEnterpriseGuid, },
                 },
                 consignee = new BusinessMember
                 {
-                    enterprise = new Enterprise { guid = B_NewOwnerG04, },
-                    businessEntity = new BusinessEntity { guid = B_CurrentOwnerG04, },
+                    enterprise = new Enterprise { guid = B_ConsigneeEnterpriseGuid, },
+                    businessEntity = new BusinessEntity { guid = B_ConsigneeGuid, },
                 },
             };
 
@@ -1222,7 +1222,7 @@ namespace SoapDLL
                 productItem = new ProductItem { name = B_ProdName, },
                 packingList = new List<PackingForm>
                 {
-                    new PackingForm { uuid = B_P1TypeG04, }
+                    new PackingForm { uuid = B_PackType, }
                 },
                 packingAmount = B_PackAmount,
                 packingAmountSpecified = true,
@@ -1250,14 +1250,14 @@ namespace SoapDLL
                 {
                     new Producer
                     {
-                        enterprise = new Enterprise { guid = B_VetMechG04, },
+                        enterprise = new Enterprise { guid = B_ProducerGuid, },
                     },
                 },
             };
 
             B_deliveryForm.consignment.Add(B_consForm);
 
-            if (B_ProductType == 0)    // paper certificate
+            if (B_CertificateKind == 0)    // paper certificate
             {
                 var B_vetForm = new VetDocument
                 {
@@ -1268,7 +1268,7 @@ namespace SoapDLL
                     form = VetDocumentForm.LIC2,
                     formSpecified = true,
 
-                    broker = new BusinessEntity { guid = B_InitiatorG04, },
+                    broker = new BusinessEntity { guid = B_BrokerGuid, },
 
                     waybillDate = B_WaybillDate,
                     waybillDateSpecified = true,
@@ -1312,13 +1312,13 @@ namespace SoapDLL
 
                     consignor = new BusinessMember
                     {
-                        businessEntity = new BusinessEntity { guid = B_ProducerG04, },
-                        enterprise = new Enterprise { guid = B_ProductG04, },
+                        businessEntity = new BusinessEntity { guid = B_ConsignorGuid, },
+                        enterprise = new Enterprise { guid = B_ConsignorEnterpriseGuid, },
                     },
                     consignee = new BusinessMember
                     {
-                        enterprise = new Enterprise { guid = B_NewOwnerG04, },
-                        businessEntity = new BusinessEntity { guid = B_CurrentOwnerG04, },
+                        enterprise = new Enterprise { guid = B_ConsigneeEnterpriseGuid, },
+                        businessEntity = new BusinessEntity { guid = B_ConsigneeGuid, },
                     },
                     batch = new Batch
                     {
@@ -1333,7 +1333,7 @@ namespace SoapDLL
 
                         packingList = new List<PackingForm>
                         {
-                            new PackingForm { uuid = B_P1TypeG04, },
+                            new PackingForm { uuid = B_PackType, },
                         },
                         packingAmountSpecified = true,
                         packingAmount = B_PackAmount,
@@ -1361,7 +1361,7 @@ namespace SoapDLL
                         {
                             new Producer
                             {
-                                enterprise = new Enterprise { guid = B_VetMechG04, },
+                                enterprise = new Enterprise { guid = B_ProducerGuid, },
                             },
                         },
                     },
@@ -1374,7 +1374,7 @@ namespace SoapDLL
                     issueDate = B_WaybillDate,
                     issueDateSpecified = true,
                     type = WaybillType.Item1,
-                    broker = new BusinessEntity { guid = B_InitiatorG04, },
+                    broker = new BusinessEntity { guid = B_BrokerGuid, },
                     transportInfo = new TransportInfo
                     {
                         transportType = TransportType.Item1,
@@ -1443,7 +1443,7 @@ namespace SoapDLL
                     issueDate = B_WaybillDate,
                     issueDateSpecified = true,
                     type = WaybillType.Item1,
-                    broker = new BusinessEntity { guid = B_InitiatorG04, },
+                    broker = new BusinessEntity { guid = B_BrokerGuid, },
                     transportInfo = new TransportInfo
                     {
                         transportType = TransportType.Item1,
@@ -1552,52 +1552,52 @@ namespace SoapDLL
         {
             String B_Resp = kx.la.aq();
             Object ob = null,
-                   Da = null;
+                   B_Product = null;
             try
             {
-                String G04 = GetRefValue(B_Zayavka, kx.la.Bc());
-                String B_PPG04 = GetRefValue(B_Zayavka, kx.la.BD());
-                String B_CurOwner = GetRefValue(B_Zayavka, kx.la.Bd());
-                String B_NewOwner = GetRefValue(B_Zayavka, kx.la.BE());
-                String B_Initor = GetRefValue(B_Zayavka, kx.la.BF());
+                String B_ConsignorGuid = GetRefValue(B_Zayavka, kx.la.Bc());
+                String B_ConsignorEnterpriseGuid = GetRefValue(B_Zayavka, kx.la.BD());
+                String B_ConsigneeGuid = GetRefValue(B_Zayavka, kx.la.Bd());
+                String B_ConsigneeEnterpriseGuid = GetRefValue(B_Zayavka, kx.la.BE());
+                String B_BrokerGuid = GetRefValue(B_Zayavka, kx.la.BF());
                 var B_DocSer = GetString(B_Zayavka, kx.la.Bi());
                 var B_DocNum = GetString(B_Zayavka, kx.la.BJ());
                 var B_IssueDate = GetDate(B_Zayavka, kx.la.au());
 
-                var B_MaRes = GetString(B_Zayavka, kx.la.Br());
-                var B_TruckNumber = GetString(B_Zayavka, kx.la.BS());
-                var B_PClim = GetString(B_Zayavka, kx.la.BL());
+                var B_LabSearch = GetString(B_Zayavka, kx.la.Br());
+                var B_Locality = GetString(B_Zayavka, kx.la.BS());
+                var B_Mark = GetString(B_Zayavka, kx.la.BL());
 
                 ob = GetProperty(B_Zayavka, kx.la.aZ(), null);
-                String B_P1GUID = GetRefValue(ob, kx.la.Be());
-                String B_P2GUID = GetRefValue(ob, kx.la.aX());
+                String B_ProducerGuid = GetRefValue(ob, kx.la.Be());
+                String B_P1GUID = GetRefValue(ob, kx.la.aX());
                 String B_SPGUID = GetRefValue(ob, kx.la.ax());
                 var B_ProdName = GetString(ob, kx.la.aY());
-                var B_P1Ser = GetString(ob, kx.la.Bs());
-                var B_ProdDate1 = GetDate(ob, kx.la.BM());
-                var B_ProdDate2 = GetDate(ob, kx.la.Bm());
-                var B_ProdDate3 = GetString(ob, kx.la.BT());
-                var B_ValidDate1 = GetDate(ob, kx.la.Bt());
-                var B_ValidDate2 = GetDate(ob, kx.la.BU());
-                String B_P1TypeG04 = GetRefValue(ob, kx.la.BP());
+                var B_ProdDateStr = GetString(ob, kx.la.Bs());
+                var B_ProductionDate = GetDate(ob, kx.la.BM());
+                var B_ProductionDate2 = GetDate(ob, kx.la.Bm());
+                var B_ExpDateStr = GetString(ob, kx.la.BT());
+                var B_ExpiryDate = GetDate(ob, kx.la.Bt());
+                var B_ExpiryDate2 = GetDate(ob, kx.la.BU());
+                String B_PackType = GetRefValue(ob, kx.la.BP());
 
                 GetRefValue(ob, kx.la.Bp());
                 String B_UnitType = GetRefAltValue(ob, kx.la.Bp());
 
-                Da = GetProperty(ob, kx.la.aX(), null);
-                Int32 B_ProdType = GetInt(Da, kx.la.BQ()) - 1;
+                B_Product = GetProperty(ob, kx.la.aX(), null);
+                Int32 B_ProdType = GetInt(B_Product, kx.la.BQ()) - 1;
                 var B_Volume = GetDecimal(B_Zayavka, kx.la.Bf());
                 Int32 B_PackAmount = GetInt(B_Zayavka, kx.la.BG());
                 var B_WaybillSeries = GetString(B_Zayavka, kx.la.Bg());
                 var B_WaybillNumber = GetString(B_Zayavka, kx.la.BH());
                 var B_WaybillDate = GetDate(B_Zayavka, kx.la.Bh());
-                var B_TruckNumber2 = GetString(B_Zayavka, kx.la.BI());
+                var B_TruckNumber = GetString(B_Zayavka, kx.la.BI());
 
                 Int32 B_StorageType = GetInt(B_Zayavka, kx.la.Bl()) - 1;
 
-                var G08 = GetString(ob, kx.la.Bu());
+                var B_StockEntryGuid = GetString(ob, kx.la.Bu());
 
-                Int32 B_TransportMode = GetInt(B_Zayavka, kx.la.BV()) - 1;
+                Int32 B_CertificateForm = GetInt(B_Zayavka, kx.la.BV()) - 1;
 
                 bool B_isCargoExpertized;
 
@@ -1606,10 +1606,10 @@ namespace SoapDLL
                 else
                     B_isCargoExpertized = true;
 
-                if (B_TransportMode == 0)
-                    B_TransportMode = 3;
+                if (B_CertificateForm == 0)
+                    B_CertificateForm = 3;
                 else
-                    B_TransportMode = 6;
+                    B_CertificateForm = 6;
 
                 ClearErrors();
 
@@ -1625,13 +1625,13 @@ namespace SoapDLL
                     deliveryDateSpecified = true,
                     consignor = new BusinessMember
                     {
-                        businessEntity = new BusinessEntity { guid = G04, },
-                        enterprise = new Enterprise { guid = B_PPG04, },
+                        businessEntity = new BusinessEntity { guid = B_ConsignorGuid, },
+                        enterprise = new Enterprise { guid = B_ConsignorEnterpriseGuid, },
                     },
                     consignee = new BusinessMember
                     {
-                        enterprise = new Enterprise { guid = B_NewOwner, },
-                        businessEntity = new BusinessEntity { guid = B_CurOwner, },
+                        enterprise = new Enterprise { guid = B_ConsigneeEnterpriseGuid, },
+                        businessEntity = new BusinessEntity { guid = B_ConsigneeGuid, },
                     },
                 };
 
@@ -1639,7 +1639,7 @@ namespace SoapDLL
                 {
                     productType = (ProductType)B_ProdType,
                     productTypeSpecified = true,
-                    product = new Product { guid = B_P2GUID, },
+                    product = new Product { guid = B_P1GUID, },
                     subProduct = new SubProduct { guid = B_SPGUID, },
                     productName = B_ProdName,
                     volume = B_Volume,
@@ -1648,21 +1648,21 @@ namespace SoapDLL
                     productItem = new ProductItem { name = B_ProdName, },
                     packingList = new List<PackingForm>
                     {
-                        new PackingForm { uuid = B_P1TypeG04, }
+                        new PackingForm { uuid = B_PackType, }
                     },
                     packingAmount = B_PackAmount,
                     packingAmountSpecified = true,
                     dateOfProduction = new GoodsDate
                         {
-                            informalDate = B_P1Ser,
-                            firstDate = ToComplexDate(B_ProdDate1),
-                            secondDate = ToComplexDate(B_ProdDate2),
+                            informalDate = B_ProdDateStr,
+                            firstDate = ToComplexDate(B_ProductionDate),
+                            secondDate = ToComplexDate(B_ProductionDate2),
                         },
                     expiryDate = new GoodsDate
                         {
-                            informalDate = B_ProdDate3,
-                            firstDate = ToComplexDate(B_ValidDate1),
-                            secondDate = ToComplexDate(B_ValidDate2),
+                            informalDate = B_ExpDateStr,
+                            firstDate = ToComplexDate(B_ExpiryDate),
+                            secondDate = ToComplexDate(B_ExpiryDate2),
                         },
                     perishable = false,
                     perishableSpecified = true,
@@ -1674,17 +1674,17 @@ namespace SoapDLL
                     lowGradeCargoSpecified = true,
                     sourceStockEntry = new StockEntry
                         {
-                            guid = G08,
+                            guid = B_StockEntryGuid,
                         },
                 };
 
-                if (B_P1GUID != kx.la.ac())
+                if (B_ProducerGuid != kx.la.ac())
                 {
                     B_cons.producerList = new List<Producer>
                     {
                         new Producer
                         {
-                            enterprise = new Enterprise { guid = B_P1GUID, },
+                            enterprise = new Enterprise { guid = B_ProducerGuid, },
                         },
                     };
                 }
@@ -1698,13 +1698,13 @@ namespace SoapDLL
                     issueDate = B_WaybillDate,
                     issueDateSpecified = true,
                     type = WaybillType.Item1,
-                    broker = new BusinessEntity { guid = B_Initor, },
+                    broker = new BusinessEntity { guid = B_BrokerGuid, },
                     transportInfo = new TransportInfo
                     {
                         transportType = TransportType.Item1,
                         transportNumber = new TransportNumber
                         {
-                            vehicleNumber = B_TruckNumber2,
+                            vehicleNumber = B_TruckNumber,
                         },
                         transportTypeSpecified = true,
                     },
@@ -1713,26 +1713,26 @@ namespace SoapDLL
                     transportStorageTypeSpecified = true,
                 };
 
-                var VF = new VetDocument
+                var B_vetForm = new VetDocument
                 {
                     issueSeries = B_DocSer,
                     issueNumber = B_DocNum,
                     issueDate = B_IssueDate,
                     issueDateSpecified = true,
-                    form = (VetDocumentForm)B_TransportMode,
+                    form = (VetDocumentForm)B_CertificateForm,
                     formSpecified = true,
 
-                    broker = new BusinessEntity { guid = B_Initor, },
+                    broker = new BusinessEntity { guid = B_BrokerGuid, },
 
                     cargoInspected = true,
                     cargoInspectedSpecified = true,
                     cargoExpertized = B_isCargoExpertized,
                     cargoExpertizedSpecified = true,
-                    expertiseInfo = B_MaRes,
-                    locationProsperity = B_TruckNumber,
+                    expertiseInfo = B_LabSearch,
+                    locationProsperity = B_Locality,
                     transportStorageType = (TransportationStorageType)B_StorageType,
                     transportStorageTypeSpecified = true,
-                    specialMarks = B_PClim,
+                    specialMarks = B_Mark,
                     confirmedDate = B_IssueDate,
                     confirmedDateSpecified = true,
                     confirmedBy = new User
@@ -1745,7 +1745,7 @@ namespace SoapDLL
                         transportType = TransportType.Item1,
                         transportNumber = new TransportNumber
                         {
-                            vehicleNumber = B_TruckNumber2,
+                            vehicleNumber = B_TruckNumber,
                         },
                         transportTypeSpecified = true,
                     },
@@ -1757,19 +1757,19 @@ namespace SoapDLL
 
                     consignor = new BusinessMember
                     {
-                        businessEntity = new BusinessEntity { guid = G04, },
-                        enterprise = new Enterprise { guid = B_PPG04, },
+                        businessEntity = new BusinessEntity { guid = B_ConsignorGuid, },
+                        enterprise = new Enterprise { guid = B_ConsignorEnterpriseGuid, },
                     },
                     consignee = new BusinessMember
                     {
-                        enterprise = new Enterprise { guid = B_NewOwner, },
-                        businessEntity = new BusinessEntity { guid = B_CurOwner, },
+                        enterprise = new Enterprise { guid = B_ConsigneeEnterpriseGuid, },
+                        businessEntity = new BusinessEntity { guid = B_ConsigneeGuid, },
                     },
                     batch = new Batch
                     {
                         productType = (ProductType)B_ProdType,
                         productTypeSpecified = true,
-                        product = new Product { guid = B_P2GUID, },
+                        product = new Product { guid = B_P1GUID, },
                         subProduct = new SubProduct { guid = B_SPGUID, },
                         volume = B_Volume,
                         volumeSpecified = true,
@@ -1778,21 +1778,21 @@ namespace SoapDLL
 
                         packingList = new List<PackingForm>
                         {
-                            new PackingForm { uuid = B_P1TypeG04, },
+                            new PackingForm { uuid = B_PackType, },
                         },
                         packingAmountSpecified = true,
                         packingAmount = B_PackAmount,
                         dateOfProduction = new GoodsDate
                         {
-                            informalDate = B_P1Ser,
-                            firstDate = ToComplexDate(B_ProdDate1),
-                            secondDate = ToComplexDate(B_ProdDate2),
+                            informalDate = B_ProdDateStr,
+                            firstDate = ToComplexDate(B_ProductionDate),
+                            secondDate = ToComplexDate(B_ProductionDate2),
                         },
                         expiryDate = new GoodsDate
                         {
-                            informalDate = B_ProdDate3,
-                            firstDate = ToComplexDate(B_ValidDate1),
-                            secondDate = ToComplexDate(B_ValidDate2),
+                            informalDate = B_ExpDateStr,
+                            firstDate = ToComplexDate(B_ExpiryDate),
+                            secondDate = ToComplexDate(B_ExpiryDate2),
                         },
                         perishableSpecified = true,
                         perishable = false,
@@ -1805,19 +1805,19 @@ namespace SoapDLL
                     },
                 };
 
-                if (B_P1GUID != kx.la.ac())
+                if (B_ProducerGuid != kx.la.ac())
                 {
-                    VF.batch.producerList = new List<Producer>
+                    B_vetForm.batch.producerList = new List<Producer>
                     {
                         new Producer
                         {
-                            enterprise = new Enterprise { guid = B_P1GUID, },
+                            enterprise = new Enterprise { guid = B_ProducerGuid, },
                         },
                     };
                 }
 
-                VF.batch.packingAmount = B_PackAmount;
-                B_deliveryForm.accompanyingForms.vetCertificate.Add(VF);
+                B_vetForm.batch.packingAmount = B_PackAmount;
+                B_deliveryForm.accompanyingForms.vetCertificate.Add(B_vetForm);
                 B_deliveryForm.accompanyingForms.waybill = B_WayForm;
 
                 B_Req.delivery.Add(B_deliveryForm);
@@ -1831,8 +1831,8 @@ namespace SoapDLL
             }
             finally
             {
-                if (Da != null)
-                    Marshal.ReleaseComObject(Da);
+                if (B_Product != null)
+                    Marshal.ReleaseComObject(B_Product);
                 if (ob != null)
                     Marshal.ReleaseComObject(ob);
             }
@@ -1844,25 +1844,25 @@ namespace SoapDLL
         {
             String B_Resp = kx.la.aq();
             Object ob = null,
-                   Da = null;
+                   B_Product = null;
             try
             {
                 ClearErrors();
 
-                String G04 = GetRefValue(B_Zayavka, kx.la.Bc());
-                String B_PPG04 = GetRefValue(B_Zayavka, kx.la.BD());
-                String B_CurOwner = GetRefValue(B_Zayavka, kx.la.Bd());
-                String B_NewOwner = GetRefValue(B_Zayavka, kx.la.BE());
-                String B_Initor = GetRefValue(B_Zayavka, kx.la.BF());
+                String B_ConsignorGuid = GetRefValue(B_Zayavka, kx.la.Bc());
+                String B_ConsignorEnterpriseGuid = GetRefValue(B_Zayavka, kx.la.BD());
+                String B_ConsigneeGuid = GetRefValue(B_Zayavka, kx.la.Bd());
+                String B_ConsigneeEnterpriseGuid = GetRefValue(B_Zayavka, kx.la.BE());
+                String B_BrokerGuid = GetRefValue(B_Zayavka, kx.la.BF());
                 var B_DocSer = GetString(B_Zayavka, kx.la.Bi());
                 var B_DocNum = GetString(B_Zayavka, kx.la.BJ());
                 var B_IssueDate = GetDate(B_Zayavka, kx.la.au());
 
-                var B_MaRes = GetString(B_Zayavka, kx.la.Br());
-                var B_TruckNumber = GetString(B_Zayavka, kx.la.BS());
-                var B_PClim = GetString(B_Zayavka, kx.la.BL());
+                var B_LabSearch = GetString(B_Zayavka, kx.la.Br());
+                var B_Locality = GetString(B_Zayavka, kx.la.BS());
+                var B_Mark = GetString(B_Zayavka, kx.la.BL());
 
-                Int32 B_TransportMode = GetInt(B_Zayavka, kx.la.BV()) - 1;
+                Int32 B_CertificateForm = GetInt(B_Zayavka, kx.la.BV()) - 1;
 
                 bool B_isCargoExpertized;
 
@@ -1871,22 +1871,22 @@ namespace SoapDLL
                 else
                     B_isCargoExpertized = true;
 
-                var B_TruckNumber2 = GetString(B_Zayavka, kx.la.Bg());
-                var B_TruckNumber3 = GetString(B_Zayavka, kx.la.BH());
-                var B_TruckNumber4 = GetDate(B_Zayavka, kx.la.Bh());
-                var B_TruckNumber5 = GetString(B_Zayavka, kx.la.BI());
+                var B_WaybillSeries = GetString(B_Zayavka, kx.la.Bg());
+                var B_WaybillNumber = GetString(B_Zayavka, kx.la.BH());
+                var B_WaybillDate = GetDate(B_Zayavka, kx.la.Bh());
+                var B_TruckNumber = GetString(B_Zayavka, kx.la.BI());
 
                 Int32 B_StorageType = GetInt(B_Zayavka, kx.la.Bl()) - 1;
 
-                if (B_TransportMode == 0)
-                    B_TransportMode = 3;
+                if (B_CertificateForm == 0)
+                    B_CertificateForm = 3;
                 else
-                    B_TransportMode = 6;
+                    B_CertificateForm = 6;
 
                 List<Consignment> B_ConsM = new List<Consignment>();
                 List<VetDocument> B_VFM = new List<VetDocument>();
 
-                Int32 B_count2 = 0;
+                Int32 B_rowCount = 0;
 
                 var B_count = InvokeMethod(B_Zayavka, kx.la.av(), null);
                 if (B_count.Equals(1d))
@@ -1896,32 +1896,32 @@ namespace SoapDLL
                     {
                         #region get # of multi BaseTask
                         ob = GetProperty(B_Zayavka, kx.la.aZ(), null);
-                        var B_G08 = GetString(ob, kx.la.Bu());
-                        String B_P1GUID = GetRefValue(ob, kx.la.Be());
-                        String B_P2GUID = GetRefValue(ob, kx.la.aX());
+                        var B_StockEntryGuid = GetString(ob, kx.la.Bu());
+                        String B_ProducerGuid = GetRefValue(ob, kx.la.Be());
+                        String B_P1GUID = GetRefValue(ob, kx.la.aX());
                         String B_SPGUID = GetRefValue(ob, kx.la.ax());
                         var B_ProdName = GetString(ob, kx.la.aY());
-                        var B_P1Ser = GetString(ob, kx.la.Bs());
-                        var B_ProdDate1 = GetDate(ob, kx.la.BM());
-                        var B_ProdDate2 = GetDate(ob, kx.la.Bm());
-                        var B_ProdDate3 = GetString(ob, kx.la.BT());
-                        var B_ValidDate1 = GetDate(ob, kx.la.Bt());
-                        var B_ValidDate2 = GetDate(ob, kx.la.BU());
-                        String B_P1TypeG04 = GetRefValue(ob, kx.la.BP());
+                        var B_ProdDateStr = GetString(ob, kx.la.Bs());
+                        var B_ProductionDate = GetDate(ob, kx.la.BM());
+                        var B_ProductionDate2 = GetDate(ob, kx.la.Bm());
+                        var B_ExpDateStr = GetString(ob, kx.la.BT());
+                        var B_ExpiryDate = GetDate(ob, kx.la.Bt());
+                        var B_ExpiryDate2 = GetDate(ob, kx.la.BU());
+                        String B_PackType = GetRefValue(ob, kx.la.BP());
 
                         String B_UnitType = GetRefAltValue(ob, kx.la.Bp());
 
-                        Da = GetProperty(ob, kx.la.aX(), null);
-                        Int32 B_ProdType = GetInt(Da, kx.la.BQ()) - 1;
+                        B_Product = GetProperty(ob, kx.la.aX(), null);
+                        Int32 B_ProdType = GetInt(B_Product, kx.la.BQ()) - 1;
                         var B_Volume = GetDecimal(B_Zayavka, kx.la.Bf());
                         Int32 B_PackAmount = GetInt(B_Zayavka, kx.la.BG());
 
-                        B_count2++;
+                        B_rowCount++;
                         var B_cons1 = new Consignment
                         {
                             productType = (ProductType)B_ProdType,
                             productTypeSpecified = true,
-                            product = new Product { guid = B_P2GUID, },
+                            product = new Product { guid = B_P1GUID, },
                             subProduct = new SubProduct { guid = B_SPGUID, },
                             productName = B_ProdName,
                             volume = B_Volume,
@@ -1930,25 +1930,25 @@ namespace SoapDLL
                             productItem = new ProductItem { name = B_ProdName, },
                             sourceStockEntry = new StockEntry
                             {
-                                guid = B_G08,
+                                guid = B_StockEntryGuid,
                             },
                             packingList = new List<PackingForm>
                             {
-                                new PackingForm { uuid = B_P1TypeG04, }
+                                new PackingForm { uuid = B_PackType, }
                             },
                             packingAmount = B_PackAmount,
                             packingAmountSpecified = true,
                             dateOfProduction = new GoodsDate
                             {
-                                informalDate = B_P1Ser,
-                                firstDate = ToComplexDate(B_ProdDate1),
-                                secondDate = ToComplexDate(B_ProdDate2),
+                                informalDate = B_ProdDateStr,
+                                firstDate = ToComplexDate(B_ProductionDate),
+                                secondDate = ToComplexDate(B_ProductionDate2),
                             },
                             expiryDate = new GoodsDate
                             {
-                                informalDate = B_ProdDate3,
-                                firstDate = ToComplexDate(B_ValidDate1),
-                                secondDate = ToComplexDate(B_ValidDate2),
+                                informalDate = B_ExpDateStr,
+                                firstDate = ToComplexDate(B_ExpiryDate),
+                                secondDate = ToComplexDate(B_ExpiryDate2),
                             },
                             perishable = false,
                             perishableSpecified = true,
@@ -1958,7 +1958,7 @@ namespace SoapDLL
                             },
                             lowGradeCargo = false,
                             lowGradeCargoSpecified = true,
-                            id = kx.la.BW() + B_count2,
+                            id = kx.la.BW() + B_rowCount,
                         };
 
                         B_ConsM.Add(B_cons1);
@@ -1969,20 +1969,20 @@ namespace SoapDLL
                             issueNumber = B_DocNum,
                             issueDate = B_IssueDate,
                             issueDateSpecified = true,
-                            form = (VetDocumentForm)B_TransportMode,
+                            form = (VetDocumentForm)B_CertificateForm,
                             formSpecified = true,
 
-                            broker = new BusinessEntity { guid = B_Initor, },
+                            broker = new BusinessEntity { guid = B_BrokerGuid, },
 
                             cargoInspected = true,
                             cargoInspectedSpecified = true,
                             cargoExpertized = B_isCargoExpertized,
                             cargoExpertizedSpecified = true,
-                            expertiseInfo = B_MaRes,
-                            locationProsperity = B_TruckNumber,
+                            expertiseInfo = B_LabSearch,
+                            locationProsperity = B_Locality,
                             transportStorageType = (TransportationStorageType)B_StorageType,
                             transportStorageTypeSpecified = true,
-                            specialMarks = B_PClim,
+                            specialMarks = B_Mark,
                             confirmedDate = B_IssueDate,
                             confirmedDateSpecified = true,
                             confirmedBy = new User
@@ -1995,7 +1995,7 @@ namespace SoapDLL
                                 transportType = TransportType.Item1,
                                 transportNumber = new TransportNumber
                                 {
-                                    vehicleNumber = B_TruckNumber5,
+                                    vehicleNumber = B_TruckNumber,
                                 },
                                 transportTypeSpecified = true,
                             },
@@ -2007,19 +2007,19 @@ namespace SoapDLL
 
                             consignor = new BusinessMember
                             {
-                                businessEntity = new BusinessEntity { guid = G04, },
-                                enterprise = new Enterprise { guid = B_PPG04, },
+                                businessEntity = new BusinessEntity { guid = B_ConsignorGuid, },
+                                enterprise = new Enterprise { guid = B_ConsignorEnterpriseGuid, },
                             },
                             consignee = new BusinessMember
                             {
-                                enterprise = new Enterprise { guid = B_NewOwner, },
-                                businessEntity = new BusinessEntity { guid = B_CurOwner, },
+                                enterprise = new Enterprise { guid = B_ConsigneeEnterpriseGuid, },
+                                businessEntity = new BusinessEntity { guid = B_ConsigneeGuid, },
                             },
                             batch = new Batch
                             {
                                 productType = (ProductType)B_ProdType,
                                 productTypeSpecified = true,
-                                product = new Product { guid = B_P2GUID, },
+                                product = new Product { guid = B_P1GUID, },
                                 subProduct = new SubProduct { guid = B_SPGUID, },
                                 volume = B_Volume,
                                 volumeSpecified = true,
@@ -2028,21 +2028,21 @@ namespace SoapDLL
 
                                 packingList = new List<PackingForm>
                                 {
-                                    new PackingForm { uuid = B_P1TypeG04, },
+                                    new PackingForm { uuid = B_PackType, },
                                 },
                                 packingAmountSpecified = true,
                                 packingAmount = B_PackAmount,
                                 dateOfProduction = new GoodsDate
                                 {
-                                    informalDate = B_P1Ser,
-                                    firstDate = ToComplexDate(B_ProdDate1),
-                                    secondDate = ToComplexDate(B_ProdDate2),
+                                    informalDate = B_ProdDateStr,
+                                    firstDate = ToComplexDate(B_ProductionDate),
+                                    secondDate = ToComplexDate(B_ProductionDate2),
                                 },
                                 expiryDate = new GoodsDate
                                 {
-                                    informalDate = B_ProdDate3,
-                                    firstDate = ToComplexDate(B_ValidDate1),
-                                    secondDate = ToComplexDate(B_ValidDate2),
+                                    informalDate = B_ExpDateStr,
+                                    firstDate = ToComplexDate(B_ExpiryDate),
+                                    secondDate = ToComplexDate(B_ExpiryDate2),
                                 },
                                 perishableSpecified = true,
                                 perishable = false,
@@ -2055,19 +2055,19 @@ namespace SoapDLL
                             },
                         };
 
-                        if (B_P1GUID != kx.la.ac())
+                        if (B_ProducerGuid != kx.la.ac())
                         {
                             B_vetForm1.batch.producerList = new List<Producer>
                             {
                                 new Producer
                                 {
-                                    enterprise = new Enterprise { guid = B_P1GUID, },
+                                    enterprise = new Enterprise { guid = B_ProducerGuid, },
                                 },
                             };
                         }
 
                         B_vetForm1.batch.packingAmount = B_PackAmount;
-                        B_vetForm1.@for = kx.la.BW() + B_count2;
+                        B_vetForm1.@for = kx.la.BW() + B_rowCount;
 
                         B_VFM.Add(B_vetForm1);
                         #endregion get # of multi BaseTask
@@ -2084,17 +2084,17 @@ namespace SoapDLL
 
                 var B_deliveryForm = new Delivery
                 {
-                    deliveryDate = B_TruckNumber4,
+                    deliveryDate = B_WaybillDate,
                     deliveryDateSpecified = true,
                     consignor = new BusinessMember
                     {
-                        businessEntity = new BusinessEntity { guid = G04, },
-                        enterprise = new Enterprise { guid = B_PPG04, },
+                        businessEntity = new BusinessEntity { guid = B_ConsignorGuid, },
+                        enterprise = new Enterprise { guid = B_ConsignorEnterpriseGuid, },
                     },
                     consignee = new BusinessMember
                     {
-                        enterprise = new Enterprise { guid = B_NewOwner, },
-                        businessEntity = new BusinessEntity { guid = B_CurOwner, },
+                        enterprise = new Enterprise { guid = B_ConsigneeEnterpriseGuid, },
+                        businessEntity = new BusinessEntity { guid = B_ConsigneeGuid, },
                     },
                 };
 
@@ -2102,18 +2102,18 @@ namespace SoapDLL
 
                 var B_WayForm1 = new Waybill
                 {
-                    issueSeries = B_TruckNumber2,
-                    issueNumber = B_TruckNumber3,
-                    issueDate = B_TruckNumber4,
+                    issueSeries = B_WaybillSeries,
+                    issueNumber = B_WaybillNumber,
+                    issueDate = B_WaybillDate,
                     issueDateSpecified = true,
                     type = WaybillType.Item1,
-                    broker = new BusinessEntity { guid = B_Initor, },
+                    broker = new BusinessEntity { guid = B_BrokerGuid, },
                     transportInfo = new TransportInfo
                     {
                         transportType = TransportType.Item1,
                         transportNumber = new TransportNumber
                         {
-                            vehicleNumber = B_TruckNumber5,
+                            vehicleNumber = B_TruckNumber,
                         },
                         transportTypeSpecified = true,
                     },
@@ -2135,8 +2135,8 @@ namespace SoapDLL
             }
             finally
             {
-                if (Da != null)
-                    Marshal.ReleaseComObject(Da);
+                if (B_Product != null)
+                    Marshal.ReleaseComObject(B_Product);
                 if (ob != null)
                     Marshal.ReleaseComObject(ob);
             }
@@ -2172,20 +2172,20 @@ namespace SoapDLL
 
                 ClearErrors();
 
-                var B_vetDocEntG04 = GetRefValue(B_Zayavka, kx.la.ay());
+                var B_EnterpriseGuid = GetRefValue(B_Zayavka, kx.la.ay());
                 var B_LabSearch = GetString(B_Zayavka, kx.la.Br());
 
                 var B_Mark = GetString(B_Zayavka, kx.la.BL());
 
-                Int32 B_mode1 = GetInt(B_Zayavka, kx.la.Bv());
-                Int32 B_mode2 = GetInt(B_Zayavka, kx.la.Bw());
+                Int32 B_CargoExpertized = GetInt(B_Zayavka, kx.la.Bv());
+                Int32 B_FinalizeOperation = GetInt(B_Zayavka, kx.la.Bw());
 
                 var B_Form = new RegisterProductiveBatchRequest
                 {
                     initiator = new User { login = B_Config.Initiator, },
                     enterprise = new Enterprise
                     {
-                        guid = B_vetDocEntG04,
+                        guid = B_EnterpriseGuid,
                     },
                     localTransactionId = Guid.NewGuid().ToString(),
                 };
@@ -2194,7 +2194,7 @@ namespace SoapDLL
                     {
                         cargoInspected = true,
                         cargoInspectedSpecified = true,
-                        cargoExpertized = (B_mode1 > 0),
+                        cargoExpertized = (B_CargoExpertized > 0),
                         cargoExpertizedSpecified = true,
                         expertiseInfo = B_LabSearch,
                         specialMarks = B_Mark,
@@ -2202,7 +2202,7 @@ namespace SoapDLL
 
                 var B_PrOperGA = new ProductionOperation();
 
-                B_PrOperGA.finalizeOperation = (B_mode2 > 0);   // To close or not to close... It is a question
+                B_PrOperGA.finalizeOperation = (B_FinalizeOperation > 0);   // To close or not to close... It is a question
                 B_PrOperGA.finalizeOperationSpecified = true;
 
                 var B_count = InvokeMethod(B_Zayavka, kx.la.av(), null);
@@ -2213,7 +2213,7 @@ namespace SoapDLL
                     {
                         if (GetInt(B_Zayavka, kx.la.BX()) == 1)
                         {
-                            var B_P1G = GetRefValue(B_Zayavka, kx.la.aX());
+                            var B_P1GUID = GetRefValue(B_Zayavka, kx.la.aX());
                             String B_SPGUID = GetRefValue(B_Zayavka, kx.la.ax());
                             var B_ProductionDate = GetDate(B_Zayavka, kx.la.BM());
                             var B_ProductionDate2 = GetDate(B_Zayavka, kx.la.Bm());
@@ -2226,8 +2226,8 @@ namespace SoapDLL
 
                             Int32 B_ProdType = GetInt(ob, kx.la.BQ()) - 1;
                             var B_ProductName = GetString(ob, kx.la.Bx());
-                            var B_PerType = GetInt(B_Zayavka, kx.la.BY());
-                            var B_PerType2 = GetInt(B_Zayavka, kx.la.By());
+                            var B_Perishable = GetInt(B_Zayavka, kx.la.BY());
+                            var B_LowGrade = GetInt(B_Zayavka, kx.la.By());
                             var B_Volume = GetDecimal(B_Zayavka, kx.la.Bf());
                             Int32 B_PackAmount = GetInt(B_Zayavka, kx.la.BG());
 
@@ -2239,7 +2239,7 @@ namespace SoapDLL
                             {
                                 productType = (ProductType)B_ProdType,
                                 productTypeSpecified = true,
-                                product = new Product { guid = B_P1G, },
+                                product = new Product { guid = B_P1GUID, },
                                 subProduct = new SubProduct { guid = B_SPGUID, },
                                 volume = B_Volume,
                                 volumeSpecified = true,
@@ -2265,14 +2265,14 @@ namespace SoapDLL
                                 },
 
                                 perishableSpecified = true,
-                                perishable = B_PerType > 0,
+                                perishable = B_Perishable > 0,
 
                                 countryOfOrigin = new Country
                                 {
                                     uuid = kx.la.Bq(),
                                 },
                                 lowGradeCargoSpecified = true,
-                                lowGradeCargo = B_PerType2 > 0,
+                                lowGradeCargo = B_LowGrade > 0,
                             };
 
                             B_PrOperGA.productiveBatch.Add(B_batch);
@@ -2280,7 +2280,7 @@ namespace SoapDLL
                         }
                         else
                         {
-                            var B_G08 = GetRefValue(B_Zayavka, kx.la.aZ());
+                            var B_StockEntryGuid = GetRefValue(B_Zayavka, kx.la.aZ());
 
                             var B_PackType = GetRefValue(B_Zayavka, kx.la.BP());
                             var B_UnitType = GetRefAltValue(B_Zayavka, kx.la.Bp());
@@ -2297,7 +2297,7 @@ namespace SoapDLL
                                     {
                                         sourceStockEntry = new StockEntry
                                         {
-                                            guid = B_G08,
+                                            guid = B_StockEntryGuid,
                                         },
                                         volume = B_Volume,
                                         volumeSpecified = true,
@@ -2349,17 +2349,17 @@ namespace SoapDLL
             {
                 ClearErrors();
 
-                var B_DiscEntG04 = GetRefValue(B_Zayavka, kx.la.aU()); // The company who editing a vet-document
-                var B_InitiatorG04 = GetRefValue(B_Zayavka, kx.la.BZ()); // The broker - the company who discovered the stock difference
+                var B_EnterpriseGuid = GetRefValue(B_Zayavka, kx.la.aU()); // The company who editing a vet-document
+                var B_ResponsibleGuid = GetRefValue(B_Zayavka, kx.la.BZ()); // The broker - the company who discovered the stock difference
 
                 var B_InvSince = GetDate(B_Zayavka, kx.la.au()); // The date that the inventory began
 
-                var B_DicrDescr = GetString(B_Zayavka, kx.la.aV());
+                var B_DocNum = GetString(B_Zayavka, kx.la.aV());
 
                 var B_Form = new ResolveDiscrepancyRequest
                 {
                     initiator = new User { login = B_Config.Initiator, },
-                    enterprise = new Enterprise { guid = B_DiscEntG04, },
+                    enterprise = new Enterprise { guid = B_EnterpriseGuid, },
                     inventoryDate = B_InvSince,
                     responsible = new User { login = B_Config.Initiator, },
                     localTransactionId = Guid.NewGuid().ToString(),
@@ -2368,7 +2368,7 @@ namespace SoapDLL
                 var BDForm = new StockDiscrepancy();
                 var BDList = new StockEntryList();
 
-                Int32 B_count2 = 0;
+                Int32 B_rowCount = 0;
 
                 var B_count = InvokeMethod(B_Zayavka, kx.la.av(), null);
                 if (B_count.Equals(1d))
@@ -2376,9 +2376,9 @@ namespace SoapDLL
                     var B_val = InvokeMethod(B_Zayavka, kx.la.aW(), null);
                     while (B_val.Equals(1d))
                     {
-                        B_count2++;
+                        B_rowCount++;
 
-                        var B_P1G = GetRefValue(B_Zayavka, kx.la.aX());
+                        var B_P1GUID = GetRefValue(B_Zayavka, kx.la.aX());
                         String B_SPGUID = GetRefValue(B_Zayavka, kx.la.ax());
                         var B_ProductionDate = GetDate(B_Zayavka, kx.la.BM());
                         var B_ProductionDate2 = GetDate(B_Zayavka, kx.la.Bm());
@@ -2394,23 +2394,23 @@ namespace SoapDLL
                         var B_ProductName = GetString(ob, kx.la.Bx());
                         Marshal.ReleaseComObject(ob);
 
-                        var B_PerType = GetInt(B_Zayavka, kx.la.BY());
-                        var B_PerType2 = GetInt(B_Zayavka, kx.la.By());
+                        var B_Perishable = GetInt(B_Zayavka, kx.la.BY());
+                        var B_LowGrade = GetInt(B_Zayavka, kx.la.By());
                         var B_Volume = GetDecimal(B_Zayavka, kx.la.Bf());
                         Int32 B_PackAmount = GetInt(B_Zayavka, kx.la.BG());
 
-                        String B_UpdSEG08 = GetRefValue(B_Zayavka, kx.la.ay());
+                        String B_ProducerGuid = GetRefValue(B_Zayavka, kx.la.ay());
                         GetRefValue(B_Zayavka, kx.la.aZ());
-                        String B_OwnerG04 = GetRefAltValue(B_Zayavka, kx.la.aZ());
+                        String B_StockEntryUuid = GetRefAltValue(B_Zayavka, kx.la.aZ());
 
                         var B_StockEntry = new StockEntry
                         {
-                            uuid = B_OwnerG04,
+                            uuid = B_StockEntryUuid,
                             batch = new Batch
                             {
                                 productType = (ProductType)B_ProdType,
                                 productTypeSpecified = true,
-                                product = new Product { guid = B_P1G, },
+                                product = new Product { guid = B_P1GUID, },
                                 subProduct = new SubProduct { guid = B_SPGUID, },
                                 volumeSpecified = true,
                                 volume = B_Volume,
@@ -2434,26 +2434,26 @@ namespace SoapDLL
                                     secondDate = ToComplexDate(B_ExpiryDate2),
                                 },
                                 perishableSpecified = true,
-                                perishable = B_PerType > 0,
+                                perishable = B_Perishable > 0,
                                 countryOfOrigin = new Country
                                  {
                                      uuid = kx.la.Bq(),
                                  },
                                 lowGradeCargoSpecified = true,
-                                lowGradeCargo = B_PerType2 > 0,
-                                owner = new BusinessEntity { guid = B_InitiatorG04 },
+                                lowGradeCargo = B_LowGrade > 0,
+                                owner = new BusinessEntity { guid = B_ResponsibleGuid },
                                 ownerSpecified = true,
                                 producerList = new List<Producer>
                                 {
                                     new Producer
                                     {
-                                        enterprise = new Enterprise { guid = B_UpdSEG08 },
+                                        enterprise = new Enterprise { guid = B_ProducerGuid },
                                     },
                                 },
                             },
                         };
 
-                        if (B_OwnerG04 == kx.la.ac())
+                        if (B_StockEntryUuid == kx.la.ac())
                             B_StockEntry.uuid = null;
 
                         BDList.stockEntry.Add(B_StockEntry);
@@ -2461,8 +2461,8 @@ namespace SoapDLL
                     }
                 }
 
-                BDList.count = B_count2;
-                BDList.total = B_count2;
+                BDList.count = B_rowCount;
+                BDList.total = B_rowCount;
 
                 BDForm.resultingList = BDList;
 
@@ -2472,7 +2472,7 @@ namespace SoapDLL
                     new DiscrepancyReport
                         {
                             issueDate = B_InvSince,
-                            issueNumber = B_DicrDescr,
+                            issueNumber = B_DocNum,
                             description = kx.la.Bz(),
                         },
                 };
