@@ -491,9 +491,7 @@ namespace SoapDLL
         public String c(String applicationId)
         {
             ClearErrors();
-            String result = ReceiveResult(applicationId);
-
-            return result;
+            return ReceiveResult(applicationId);
         }
 
         public String ModifyBusinessEntity(
@@ -571,9 +569,7 @@ namespace SoapDLL
         public String ld(String applicationId)
         {
             ClearErrors();
-            String result = ReceiveResult(applicationId);
-
-            return result;
+            return ReceiveResult(applicationId);
         }
 
         public String ModifyEnterprise(
@@ -1607,9 +1603,9 @@ namespace SoapDLL
                     B_isCargoExpertized = true;
 
                 if (B_CertificateForm == 0)
-                    B_CertificateForm = 3;
+                    B_CertificateForm = (int)VetDocumentForm.LIC2;
                 else
-                    B_CertificateForm = 6;
+                    B_CertificateForm = (int)VetDocumentForm.NOTE4;
 
                 ClearErrors();
 
@@ -1879,9 +1875,9 @@ namespace SoapDLL
                 Int32 B_StorageType = GetInt(B_Zayavka, kx.la.Bl()) - 1;
 
                 if (B_CertificateForm == 0)
-                    B_CertificateForm = 3;
+                    B_CertificateForm = (int)VetDocumentForm.LIC2;
                 else
-                    B_CertificateForm = 6;
+                    B_CertificateForm = (int)VetDocumentForm.NOTE4;
 
                 List<Consignment> B_ConsM = new List<Consignment>();
                 List<VetDocument> B_VFM = new List<VetDocument>();
@@ -2467,7 +2463,7 @@ namespace SoapDLL
                 BDForm.resultingList = BDList;
 
                 B_Form.stockDiscrepancy.Add(BDForm);
-                B_Form.discrepancyReport = new System.Collections.Generic.List<DiscrepancyReport>
+                B_Form.discrepancyReport = new List<DiscrepancyReport>
                 {
                     new DiscrepancyReport
                         {
