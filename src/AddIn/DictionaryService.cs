@@ -98,22 +98,6 @@ namespace AddIn.SoapDLL {
     [WebServiceBindingAttribute(Name = "DictionaryServiceBinding", Namespace = "http://api.vetrf.ru/schema/cdm/registry/service")]
     public class DictionaryServiceBindingQSService : SoapHttpClientProtocol {
         
-        private GetPurposeByGuidCompletedEventHandler GetPurposeByGuidCompletedEvent;
-        
-        private GetPurposeByUuidCompletedEventHandler GetPurposeByUuidCompletedEvent;
-        
-        private GetPurposeListCompletedEventHandler GetPurposeListCompletedEvent;
-        
-        private GetPurposeChangesListCompletedEventHandler GetPurposeChangesListCompletedEvent;
-        
-        private GetUnitByGuidCompletedEventHandler GetUnitByGuidCompletedEvent;
-        
-        private GetUnitByUuidCompletedEventHandler GetUnitByUuidCompletedEvent;
-        
-        private GetUnitListCompletedEventHandler GetUnitListCompletedEvent;
-        
-        private GetUnitChangesListCompletedEventHandler GetUnitChangesListCompletedEvent;
-        
         private System.Threading.SendOrPostCallback GetPurposeByGuidOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetPurposeByUuidOperationCompleted;
@@ -134,189 +118,21 @@ namespace AddIn.SoapDLL {
             this.Url = kx.la.M();
         }
 
-        public event GetPurposeByGuidCompletedEventHandler GetPurposeByGuidCompleted {
-            add {
-                GetPurposeByGuidCompletedEventHandler handler = GetPurposeByGuidCompletedEvent;
-                GetPurposeByGuidCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetPurposeByGuidCompletedEventHandler handler3 = (GetPurposeByGuidCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetPurposeByGuidCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-            remove {
-                GetPurposeByGuidCompletedEventHandler handler = GetPurposeByGuidCompletedEvent;
-                GetPurposeByGuidCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetPurposeByGuidCompletedEventHandler handler3 = (GetPurposeByGuidCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetPurposeByGuidCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-        }
+        public event GetPurposeByGuidCompletedEventHandler GetPurposeByGuidCompleted;
 
-        public event GetPurposeByUuidCompletedEventHandler GetPurposeByUuidCompleted {
-            add {
-                GetPurposeByUuidCompletedEventHandler handler = GetPurposeByUuidCompletedEvent;
-                GetPurposeByUuidCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetPurposeByUuidCompletedEventHandler handler3 = (GetPurposeByUuidCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetPurposeByUuidCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-            remove {
-                GetPurposeByUuidCompletedEventHandler handler = GetPurposeByUuidCompletedEvent;
-                GetPurposeByUuidCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetPurposeByUuidCompletedEventHandler handler3 = (GetPurposeByUuidCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetPurposeByUuidCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-        }
+        public event GetPurposeByUuidCompletedEventHandler GetPurposeByUuidCompleted;
 
-        public event GetPurposeListCompletedEventHandler GetPurposeListCompleted {
-            add {
-                GetPurposeListCompletedEventHandler handler = GetPurposeListCompletedEvent;
-                GetPurposeListCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetPurposeListCompletedEventHandler handler3 = (GetPurposeListCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetPurposeListCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-            remove {
-                GetPurposeListCompletedEventHandler handler = GetPurposeListCompletedEvent;
-                GetPurposeListCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetPurposeListCompletedEventHandler handler3 = (GetPurposeListCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetPurposeListCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-        }
+        public event GetPurposeListCompletedEventHandler GetPurposeListCompleted;
 
-        public event GetPurposeChangesListCompletedEventHandler GetPurposeChangesListCompleted {
-            add {
-                GetPurposeChangesListCompletedEventHandler handler = GetPurposeChangesListCompletedEvent;
-                GetPurposeChangesListCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetPurposeChangesListCompletedEventHandler handler3 = (GetPurposeChangesListCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetPurposeChangesListCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-            remove {
-                GetPurposeChangesListCompletedEventHandler handler = GetPurposeChangesListCompletedEvent;
-                GetPurposeChangesListCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetPurposeChangesListCompletedEventHandler handler3 = (GetPurposeChangesListCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetPurposeChangesListCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-        }
+        public event GetPurposeChangesListCompletedEventHandler GetPurposeChangesListCompleted;
 
-        public event GetUnitByGuidCompletedEventHandler GetUnitByGuidCompleted {
-            add {
-                GetUnitByGuidCompletedEventHandler handler = GetUnitByGuidCompletedEvent;
-                GetUnitByGuidCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetUnitByGuidCompletedEventHandler handler3 = (GetUnitByGuidCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetUnitByGuidCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-            remove {
-                GetUnitByGuidCompletedEventHandler handler = GetUnitByGuidCompletedEvent;
-                GetUnitByGuidCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetUnitByGuidCompletedEventHandler handler3 = (GetUnitByGuidCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetUnitByGuidCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-        }
+        public event GetUnitByGuidCompletedEventHandler GetUnitByGuidCompleted;
 
-        public event GetUnitByUuidCompletedEventHandler GetUnitByUuidCompleted {
-            add {
-                GetUnitByUuidCompletedEventHandler handler = GetUnitByUuidCompletedEvent;
-                GetUnitByUuidCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetUnitByUuidCompletedEventHandler handler3 = (GetUnitByUuidCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetUnitByUuidCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-            remove {
-                GetUnitByUuidCompletedEventHandler handler = GetUnitByUuidCompletedEvent;
-                GetUnitByUuidCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetUnitByUuidCompletedEventHandler handler3 = (GetUnitByUuidCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetUnitByUuidCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-        }
+        public event GetUnitByUuidCompletedEventHandler GetUnitByUuidCompleted;
 
-        public event GetUnitListCompletedEventHandler GetUnitListCompleted {
-            add {
-                GetUnitListCompletedEventHandler handler = GetUnitListCompletedEvent;
-                GetUnitListCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetUnitListCompletedEventHandler handler3 = (GetUnitListCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetUnitListCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-            remove {
-                GetUnitListCompletedEventHandler handler = GetUnitListCompletedEvent;
-                GetUnitListCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetUnitListCompletedEventHandler handler3 = (GetUnitListCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetUnitListCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-        }
+        public event GetUnitListCompletedEventHandler GetUnitListCompleted;
 
-        public event GetUnitChangesListCompletedEventHandler GetUnitChangesListCompleted {
-            add {
-                GetUnitChangesListCompletedEventHandler handler = GetUnitChangesListCompletedEvent;
-                GetUnitChangesListCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetUnitChangesListCompletedEventHandler handler3 = (GetUnitChangesListCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetUnitChangesListCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-            remove {
-                GetUnitChangesListCompletedEventHandler handler = GetUnitChangesListCompletedEvent;
-                GetUnitChangesListCompletedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    GetUnitChangesListCompletedEventHandler handler3 = (GetUnitChangesListCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref GetUnitChangesListCompletedEvent, handler3, handler2);
-                }
-                while ((object)handler != (object)handler2);
-            }
-        }
+        public event GetUnitChangesListCompletedEventHandler GetUnitChangesListCompleted;
         
         [SoapDocumentMethodAttribute("GetPurposeByGuid", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
         [return: XmlElementAttribute("getPurposeByGuidResponse", Namespace = "http://api.vetrf.ru/schema/cdm/argus/common/ws-definitions")]
@@ -348,9 +164,9 @@ namespace AddIn.SoapDLL {
         }
         
         private void OnGetPurposeByGuidOperationCompleted(object arg) {
-            if ((this.GetPurposeByGuidCompletedEvent != null)) {
+            if ((this.GetPurposeByGuidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPurposeByGuidCompletedEvent(this, new GetPurposeByGuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPurposeByGuidCompleted(this, new GetPurposeByGuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -385,9 +201,9 @@ namespace AddIn.SoapDLL {
         }
         
         private void OnGetPurposeByUuidOperationCompleted(object arg) {
-            if ((this.GetPurposeByUuidCompletedEvent != null)) {
+            if ((this.GetPurposeByUuidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPurposeByUuidCompletedEvent(this, new GetPurposeByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPurposeByUuidCompleted(this, new GetPurposeByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,9 +237,9 @@ namespace AddIn.SoapDLL {
         }
         
         private void OnGetPurposeListOperationCompleted(object arg) {
-            if ((this.GetPurposeListCompletedEvent != null)) {
+            if ((this.GetPurposeListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPurposeListCompletedEvent(this, new GetPurposeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPurposeListCompleted(this, new GetPurposeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,9 +273,9 @@ namespace AddIn.SoapDLL {
         }
         
         private void OnGetPurposeChangesListOperationCompleted(object arg) {
-            if ((this.GetPurposeChangesListCompletedEvent != null)) {
+            if ((this.GetPurposeChangesListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPurposeChangesListCompletedEvent(this, new GetPurposeChangesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPurposeChangesListCompleted(this, new GetPurposeChangesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -493,9 +309,9 @@ namespace AddIn.SoapDLL {
         }
         
         private void OnGetUnitByGuidOperationCompleted(object arg) {
-            if ((this.GetUnitByGuidCompletedEvent != null)) {
+            if ((this.GetUnitByGuidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUnitByGuidCompletedEvent(this, new GetUnitByGuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUnitByGuidCompleted(this, new GetUnitByGuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +345,9 @@ namespace AddIn.SoapDLL {
         }
         
         private void OnGetUnitByUuidOperationCompleted(object arg) {
-            if ((this.GetUnitByUuidCompletedEvent != null)) {
+            if ((this.GetUnitByUuidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUnitByUuidCompletedEvent(this, new GetUnitByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUnitByUuidCompleted(this, new GetUnitByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -565,9 +381,9 @@ namespace AddIn.SoapDLL {
         }
         
         private void OnGetUnitListOperationCompleted(object arg) {
-            if ((this.GetUnitListCompletedEvent != null)) {
+            if ((this.GetUnitListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUnitListCompletedEvent(this, new GetUnitListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUnitListCompleted(this, new GetUnitListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -601,9 +417,9 @@ namespace AddIn.SoapDLL {
         }
         
         private void OnGetUnitChangesListOperationCompleted(object arg) {
-            if ((this.GetUnitChangesListCompletedEvent != null)) {
+            if ((this.GetUnitChangesListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUnitChangesListCompletedEvent(this, new GetUnitChangesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUnitChangesListCompleted(this, new GetUnitChangesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
