@@ -123,6 +123,7 @@ namespace SoapDLL
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.ToString());
+                    return null;
                 }
             }
 
@@ -357,6 +358,9 @@ namespace SoapDLL
                 issueDateSpecified = true,
                 issuerId = B_Config.IssuerId,
             };
+
+            if (B_app.data == null)
+                return kx.la.aq(); // the request could not be encoded: nothing is sent
 
             B_appReq.application = B_app;
             B_appReq.apiKey = B_Config.ApiKey;
