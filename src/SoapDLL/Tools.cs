@@ -1916,6 +1916,12 @@ namespace SoapDLL
                         var B_Volume = GetDecimal(B_Zayavka, kx.la.Bf());
                         Int32 B_PackAmount = GetInt(B_Zayavka, kx.la.BG());
 
+                        if (B_Product != null)
+                            Marshal.ReleaseComObject(B_Product);
+                        if (ob != null)
+                            Marshal.ReleaseComObject(ob);
+                        B_Product = ob = null;
+
                         B_rowCount++;
                         var B_cons1 = new Consignment
                         {
